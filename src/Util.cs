@@ -1,4 +1,3 @@
-using WelsaTra.desktop;
 using Newtonsoft.Json;
 using System;
 using System.Diagnostics;

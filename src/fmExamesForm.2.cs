@@ -17,7 +17,7 @@ using WelsaTra.Model;
 using WelsaTra.Controller;
 using WelsaTra.Camera300;
 using WelsaTra.CameraSentech;
-using WelsaTra.Infra;
+
 
 using System.Data.SqlClient;
 using Dapper;
@@ -567,6 +567,12 @@ namespace WelsaTra
                 PreDefinicoes();
             else if (e.Button.Properties.Caption == "Visualizar")
                 VisualizarLaudo();
+            else if (e.Button.Properties.Caption == "Exportar")
+            {
+                SaveFileDialog saveFileDialog = new SaveFileDialog { Filter = "PDF files (*.pdf)|*.pdf", Title = "Criação Arquivo PDF" };
+                if (saveFileDialog.ShowDialog() == DialogResult.OK)
+                    VisualizarLaudo(saveFileDialog.FileName);
+            }
             else if (e.Button.Properties.Caption == "Editar")
                 EditarLaudo();
             else if (e.Button.Properties.Caption == "Salvar")
@@ -625,7 +631,7 @@ namespace WelsaTra
             meTesteAzulToluidina.Text += Variaveis.txAzulToluidina;
             meTesteCollins.Text += Variaveis.txTesteCollins;
             meConduta.Text += Variaveis.txConduta;
-            meIndicacoes.Text += Variaveis.txConclusao;
+            meIndicacoes.Text += Variaveis.txIndicacoes;
             meMargemAnal.Text += Variaveis.txMargemAnal;
             meCanalAnal.Text += Variaveis.txCanalAnal;
             meConclusao.Text += Variaveis.txConclusao;
@@ -633,7 +639,7 @@ namespace WelsaTra
 
         }
 
-        public void VisualizarLaudo()
+        public void VisualizarLaudo(string pdf = null)
         {
             string cdTipoExame = gridView1.GetFocusedRowCellValue("cdTipoExame").ToString();
             string cdExame = gridView1.GetFocusedRowCellValue("cdExame").ToString();
@@ -707,7 +713,7 @@ namespace WelsaTra
                         rpColpoFoto.InitData(objLaudo, Image.FromStream(ms));
 
                     ReportPrintTool printTool = new ReportPrintTool(rpColpoFoto, false);
-                    printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
+                    if (pdf != null) rpColpoFoto.ExportToPdf(pdf); else printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
                 }
                 else
                 {
@@ -716,7 +722,7 @@ namespace WelsaTra
                         rpColpo.InitData(objLaudo, Image.FromStream(ms));
 
                     ReportPrintTool printTool = new ReportPrintTool(rpColpo, false);
-                    printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
+                    if (pdf != null) rpColpo.ExportToPdf(pdf); else printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
 
                 }
 
@@ -751,7 +757,7 @@ namespace WelsaTra
                         rpVulvoFoto.InitData(objLaudo, Image.FromStream(ms));
 
                     ReportPrintTool printTool = new ReportPrintTool(rpVulvoFoto, false);
-                    printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
+                    if (pdf != null) rpVulvoFoto.ExportToPdf(pdf); else printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
                 }
                 else
                 {
@@ -760,7 +766,7 @@ namespace WelsaTra
                         rpVulvo.InitData(objLaudo, Image.FromStream(ms));
 
                     ReportPrintTool printTool = new ReportPrintTool(rpVulvo, false);
-                    printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
+                    if (pdf != null) rpVulvo.ExportToPdf(pdf); else printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
                 }
             }
             else if (cdTipoExame == "P")
@@ -793,7 +799,7 @@ namespace WelsaTra
                         rpPenisFoto.InitData(objLaudo, Image.FromStream(ms));
 
                     ReportPrintTool printTool = new ReportPrintTool(rpPenisFoto, false);
-                    printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
+                    if (pdf != null) rpPenisFoto.ExportToPdf(pdf); else printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
                 }
                 else
                 {
@@ -802,7 +808,7 @@ namespace WelsaTra
                         rpPenis.InitData(objLaudo, Image.FromStream(ms));
 
                     ReportPrintTool printTool = new ReportPrintTool(rpPenis, false);
-                    printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
+                    if (pdf != null) rpPenis.ExportToPdf(pdf); else printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
                 }
             }
             else if (cdTipoExame == "A")
@@ -835,7 +841,7 @@ namespace WelsaTra
                         rpAnusFoto.InitData(objLaudo, Image.FromStream(ms));
 
                     ReportPrintTool printTool = new ReportPrintTool(rpAnusFoto, false);
-                    printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
+                    if (pdf != null) rpAnusFoto.ExportToPdf(pdf); else printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
                 }
                 else
                 {
@@ -844,7 +850,7 @@ namespace WelsaTra
                         rpAnus.InitData(objLaudo, Image.FromStream(ms));
 
                     ReportPrintTool printTool = new ReportPrintTool(rpAnus, false);
-                    printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
+                    if (pdf != null) rpAnus.ExportToPdf(pdf); else printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
                 }
             }
         }

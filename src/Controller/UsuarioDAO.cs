@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Security.Cryptography;
-using DevExpress.XtraGrid;
 
 namespace WelsaTra.Controller
 {

@@ -12,7 +12,7 @@ namespace WelsaTra.Relatorios.Model
     {
         public string txExame { get; set; }
         public string txPaciente { get; set; }
-        public string txDtNascimento { get; set; }
+        public string txNascimento { get; set; }
         public string txLogradouro { get; set; }
         public string txTelefone { get; set; }
         public string txCelular { get; set; }
@@ -48,7 +48,7 @@ namespace WelsaTra.Relatorios.Model
     {
         public string txExame { get; set; }
         public string txPaciente { get; set; }
-        public string txDtNascimento { get; set; }
+        public string txNascimento { get; set; }
         public string txLogradouro { get; set; }
         public string txTelefone { get; set; }
         public string txCelular { get; set; }
@@ -89,7 +89,7 @@ namespace WelsaTra.Relatorios.Model
     {
         public string txExame { get; set; }
         public string txPaciente { get; set; }
-        public string txDtNascimento { get; set; }
+        public string txNascimento { get; set; }
         public string txLogradouro { get; set; }
         public string txTelefone { get; set; }
         public string txCelular { get; set; }
@@ -120,7 +120,7 @@ namespace WelsaTra.Relatorios.Model
     {
         public string txExame { get; set; }
         public string txPaciente { get; set; }
-        public string txDtNascimento { get; set; }
+        public string txNascimento { get; set; }
         public string txLogradouro { get; set; }
         public string txTelefone { get; set; }
         public string txCelular { get; set; }

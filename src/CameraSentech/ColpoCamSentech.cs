@@ -1,0 +1,115 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using SensorTechnology;
+using WelsaTra;
+using WelsaTra.Controller;
+using WelsaTra.Model;
+
+namespace StCamSWareCS
+{
+    /// <summary>
+    /// Capture window of the Sentech camera (ELTATEC 210): shows the frames of the camera opened
+    /// in frmSelectCamera and saves the current frame to the exam on each "Capturar". The
+    /// captions are numbered on from the photo number it was handed. When the camera is lost it
+    /// closes with Disconnected set, so CamSentech offers the camera choice again.
+    /// </summary>
+    public partial class ColpoCamSentech : XtraForm
+    {
+        private CStCamera m_Camera = null;
+        private int m_cdFoto = 0;
+        private string m_cdExame = null;
+        private string m_cdPaciente = null;
+        private string m_cdUsuario = null;
+
+        public bool Disconnected { get; private set; }
+
+        public ColpoCamSentech(CStCamera camera, int cdFoto, string cdExame, string cdPaciente, string cdUsuario)
+        {
+            InitializeComponent();
+
+            m_Camera = camera;
+            m_cdFoto = cdFoto;
+            m_cdExame = cdExame;
+            m_cdPaciente = cdPaciente;
+            m_cdUsuario = cdUsuario;
+        }
+
+        private void ColpoCamSentech_Load(object sender, EventArgs e)
+        {
+            Text = "Nova Imagem - " + m_Camera.CameraName;
+            if (!m_Camera.StartTransfer())
+            {
+                Disconnected = true;
+                MessageBox.Show("Erro conectando câmera ELTATEC 210, tente novamente!", "Câmera", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Close();
+                return;
+            }
+            tmQuadro.Start();
+        }
+
+        /// <summary>
+        /// Shows the camera's current frame; a camera that stops answering closes the window as
+        /// disconnected.
+        /// </summary>
+        private void tmQuadro_Tick(object sender, EventArgs e)
+        {
+            Bitmap quadro = m_Camera.GetImage();
+            if (quadro == null)
+            {
+                if (!m_Camera.IsConnected)
+                {
+                    tmQuadro.Stop();
+                    Disconnected = true;
+                    Close();
+                }
+                return;
+            }
+            Image anterior = pbCamera.Image;
+            pbCamera.Image = quadro;
+            if (anterior != null)
+                anterior.Dispose();
+        }
+
+        private void btnCapturar_Click(object sender, EventArgs e)
+        {
+            using (Image quadro = m_Camera.GetImage())
+            {
+                if (quadro == null)
+                {
+                    MessageBox.Show("Erro capturando imagem, verifique a câmera e tente novamente!", "Câmera", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+                try
+                {
+                    Imagem imagem = new Imagem();
+                    imagem.cdExame = Convert.ToInt32(m_cdExame);
+                    imagem.cdPaciente = Convert.ToInt32(m_cdPaciente);
+                    imagem.cdUsuario = Convert.ToInt32(m_cdUsuario);
+                    imagem.txDescricao = "Imagem " + (m_cdFoto + 1);
+                    imagem.objCamera = Util.imageToByteArray(quadro);
+                    imagem.snLaudo = false;
+                    new ImagemDAO().Add(imagem);
+                    m_cdFoto++;
+                    lblStatus.Text = imagem.txDescricao + " gravada";
+                }
+                catch
+                {
+                    MessageBox.Show("Erro gravando imagem, tente novamente!", "Câmera", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+        }
+
+        private void btnFechar_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void ColpoCamSentech_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            tmQuadro.Stop();
+            m_Camera.Close();
+        }
+    }
+}

@@ -1,0 +1,41 @@
+// Stand-in for DevExpress.XtraEditors.XtraForm and XtraMessageBox (not available here): XtraForm
+// is a plain System.Windows.Forms.Form (MDI parent and children work as Form's); its
+// Appearance.BackColor is applied on load, its icon options, border effect and look-and-feel
+// are plain properties. XtraMessageBox.Show shows a System.Windows.Forms.MessageBox.
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors
+{
+    public enum FormBorderEffect { Default, None, Shadow, Glow }
+
+    public class FormIconOptions
+    {
+        public Icon Icon { get; set; }
+    }
+
+    public class XtraForm : Form
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public FormIconOptions IconOptions { get; } = new FormIconOptions();
+        public FormBorderEffect FormBorderEffect { get; set; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+        protected override void OnLoad(System.EventArgs e)
+        {
+            if (Appearance.Options.UseBackColor)
+                BackColor = Appearance.BackColor;
+            base.OnLoad(e);
+        }
+    }
+
+    public static class XtraMessageBox
+    {
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return MessageBox.Show(text, caption, buttons, icon);
+        }
+    }
+}
