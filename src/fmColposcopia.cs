@@ -113,7 +113,7 @@ namespace WelsaTra
             // Runs while a child is still closing, so it is still counted in MdiChildren; the
             // threshold of 1 shows the background only when that last child is the one going. The
             // main form's own FormClosing is wired here too.
-            pBackground.Visible = true; ExibeBackground(ActiveForm.MdiChildren, 1);
+            pBackground.Visible = true; ExibeBackground(MdiChildren, 1);
         }
 
         private void btnSair_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -22,6 +22,19 @@ namespace WelsaTra.Tests
             return home;
         }
 
+        // Shows a form and waits until the window manager has made it the active one.
+        public static void Mostrar(Form f)
+        {
+            f.Show();
+            f.Activate();
+            for (int i = 0; i < 100 && Form.ActiveForm != f; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Application.DoEvents();
+        }
+
         public static T Campo<T>(object o, string nome)
         {
             for (Type t = o.GetType(); t != null; t = t.BaseType)
@@ -61,6 +74,16 @@ namespace WelsaTra.Tests
             try { acao(); }
             finally { timer.Stop(); timer.Dispose(); }
             return textos;
+        }
+
+        // Mono's folder dialog: the path a user would pick, then OK.
+        public static bool EscolherPasta(Form dialogo, string pasta)
+        {
+            var dono = dialogo.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(dialogo) as FolderBrowserDialog;
+            if (dono == null) return false;
+            typeof(FolderBrowserDialog).GetField("selectedPath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dono, pasta);
+            dialogo.DialogResult = DialogResult.OK;
+            return true;
         }
 
         // Mono's MessageBox is a form of its own that keeps its text in a field.

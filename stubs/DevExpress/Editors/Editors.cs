@@ -235,10 +235,36 @@ namespace DevExpress.XtraEditors
         public bool AllowHtmlString { get; set; }
         public LabelAutoSizeMode AutoSizeMode { get; set; }
 
+        private System.Windows.Forms.Padding? paddingDesigner;
+
+        // The designer's padding was chosen for DevExpress's font: when the text no longer fits
+        // between the top and bottom padding, they shrink so that the text stays visible.
+        private void AjustarPadding()
+        {
+            if (paddingDesigner == null)
+                paddingDesigner = Padding;
+            System.Windows.Forms.Padding p = paddingDesigner.Value;
+            int sobra = Height - Font.Height;
+            if (p.Vertical > sobra)
+            {
+                int v = Math.Max(0, sobra / 2);
+                Padding = new System.Windows.Forms.Padding(p.Left, v, p.Right, v);
+            }
+            else
+                Padding = p;
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            AjustarPadding();
+        }
+
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
             Aparencia.Aplicar(this, Appearance);
+            AjustarPadding();
             if (Appearance.Options.UseTextOptions && Appearance.TextOptions.HAlignment == HorzAlignment.Center)
                 TextAlign = ContentAlignment.MiddleCenter;
             else

@@ -3,10 +3,10 @@
 // caption) and draws the caption (Text) left of the control when TextVisible is true. A group in
 // table mode divides its bounds by its ColumnDefinitions/RowDefinitions (Absolute and AutoSize
 // keep the designer's size, Percent share the rest; without Percent ones the spare width goes to
-// the AutoSize columns and the spare height to the tallest AutoSize row) and places each item in
-// its ColumnIndex/RowIndex/ColumnSpan/RowSpan cells; in regular mode items keep the designer's
-// Location and Size. ContentVisible = false hides an item's control and caption. Group borders,
-// appearances and customization options are plain properties.
+// the AutoSize columns and the spare height to the last AutoSize row above the bottom row) and
+// places each item in its ColumnIndex/RowIndex/ColumnSpan/RowSpan cells; in regular mode items
+// keep the designer's Location and Size. ContentVisible = false hides an item's control and
+// caption. Group borders, appearances and customization options are plain properties.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -252,13 +252,9 @@ namespace DevExpress.XtraLayout
             List<ColumnDefinition> colunas = OptionsTableLayoutGroup.ColumnDefinitions;
             List<RowDefinition> linhas = OptionsTableLayoutGroup.RowDefinitions;
             int[] larguras = Tamanhos(colunas.Select(c => c.SizeType).ToArray(), colunas.Select(c => c.Width).ToArray(),
-                interior.Width, null);
-            // Rows where no item starts get the spare height first (empty filler rows).
-            bool[] linhaVazia = new bool[linhas.Count];
-            for (int i = 0; i < linhas.Count; i++)
-                linhaVazia[i] = !Items.Any(it => Math.Min(it.OptionsTableLayoutItem.RowIndex, linhas.Count - 1) == i);
+                interior.Width, false);
             int[] alturas = Tamanhos(linhas.Select(r => r.SizeType).ToArray(), linhas.Select(r => r.Height).ToArray(),
-                interior.Height, linhaVazia);
+                interior.Height, true);
             int[] xs = Inicios(larguras, interior.X);
             int[] ys = Inicios(alturas, interior.Y);
             foreach (BaseLayoutItem item in Items)
@@ -284,10 +280,10 @@ namespace DevExpress.XtraLayout
         }
 
         // Sizes of columns or rows: Absolute and AutoSize keep the designer's value, Percent share
-        // what is left. Without Percent definitions the spare space goes to the empty definitions
-        // (vazias, rows only) or else to the tallest one (rows), or to all AutoSize ones in
-        // proportion (columns).
-        private static int[] Tamanhos(SizeType[] tipos, double[] valores, int total, bool[] vazias)
+        // what is left. Without Percent definitions the spare space goes, for rows, to the last
+        // AutoSize row above the bottom one (the main content, or an empty filler above the
+        // button panel), else to the bottom row; for columns, to all AutoSize ones in proportion.
+        private static int[] Tamanhos(SizeType[] tipos, double[] valores, int total, bool linhas)
         {
             int n = tipos.Length;
             double[] t = new double[n];
@@ -309,33 +305,26 @@ namespace DevExpress.XtraLayout
                     if (tipos[i] == SizeType.Percent)
                         t[i] = Math.Max(0, resto) * valores[i] / pesos;
             }
+            else if (resto > 0 && linhas)
+            {
+                int alvo = n - 1;
+                for (int i = n - 2; i >= 0; i--)
+                    if (tipos[i] == SizeType.AutoSize)
+                    {
+                        alvo = i;
+                        break;
+                    }
+                t[alvo] += resto;
+            }
             else if (resto > 0)
             {
-                List<int> alvo = new List<int>();
-                if (vazias != null)
-                {
-                    for (int i = 0; i < n; i++)
-                        if (vazias[i] && tipos[i] == SizeType.AutoSize)
-                            alvo.Add(i);
-                    if (alvo.Count == 0)
-                    {
-                        int maior = -1;
-                        for (int i = 0; i < n; i++)
-                            if (tipos[i] == SizeType.AutoSize && (maior < 0 || valores[i] > valores[maior]))
-                                maior = i;
-                        if (maior >= 0)
-                            alvo.Add(maior);
-                    }
-                }
-                else
-                {
-                    for (int i = 0; i < n; i++)
-                        if (tipos[i] == SizeType.AutoSize)
-                            alvo.Add(i);
-                }
-                double soma = alvo.Sum(i => valores[i]);
-                foreach (int i in alvo)
-                    t[i] += soma > 0 ? resto * valores[i] / soma : resto / alvo.Count;
+                double soma = 0;
+                for (int i = 0; i < n; i++)
+                    if (tipos[i] == SizeType.AutoSize)
+                        soma += valores[i];
+                for (int i = 0; i < n; i++)
+                    if (tipos[i] == SizeType.AutoSize && soma > 0)
+                        t[i] += resto * valores[i] / soma;
             }
             int[] r = new int[n];
             double acumulado = 0;
