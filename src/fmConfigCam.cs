@@ -73,19 +73,23 @@ namespace WelsaTra
 
             try
             {
-                if (!new ConfigCamDAO().Edit(new ConfigCam { idCamera = camera, idPortaCom = edPortaCom.Text }))
-                {
-                    lbErro.Text = "Erro: Configuração não gravada!";
-                    return;
-                }
-
                 if ((camera == "ELTATEC300" || camera == "ELTATEC210O") && !string.IsNullOrEmpty(edDispositivo.Text))
                 {
+                    // A pasta de dados pode ainda não existir (o instalador a cria no Windows).
+                    string pasta = Path.GetDirectoryName(ArquivoCamera);
+                    if (!string.IsNullOrEmpty(pasta))
+                        Directory.CreateDirectory(pasta);
                     if (!Util.CriaArquivoCamera(ArquivoCamera, edDispositivo.Text.ToUpper(), out string retorno))
                     {
                         lbErro.Text = retorno;
                         return;
                     }
+                }
+
+                if (!new ConfigCamDAO().Edit(new ConfigCam { idCamera = camera, idPortaCom = edPortaCom.Text }))
+                {
+                    lbErro.Text = "Erro: Configuração não gravada!";
+                    return;
                 }
 
                 this.DialogResult = DialogResult.OK;

@@ -16,13 +16,11 @@ namespace Basler.Pylon
     public static class CameraInfoKey
     {
         public const string ModelName = "ModelName";
-        public const string SerialNumber = "SerialNumber";
     }
 
     public interface ICameraInfo
     {
         string this[string key] { get; }
-        bool ContainsKey(string key);
     }
 
     public static class CameraFinder
@@ -32,9 +30,8 @@ namespace Basler.Pylon
         public static List<ICameraInfo> Refresh()
         {
             List<ICameraInfo> lista = new List<ICameraInfo>();
-            string[] nomes = TestPattern.Devices(Variavel);
-            for (int i = 0; i < nomes.Length; i++)
-                lista.Add(new InfoCamera(nomes[i], (40000000 + i).ToString()));
+            foreach (string nome in TestPattern.Devices(Variavel))
+                lista.Add(new InfoCamera(nome));
             return lista;
         }
 
@@ -42,14 +39,12 @@ namespace Basler.Pylon
         {
             private readonly Dictionary<string, string> valores = new Dictionary<string, string>();
 
-            public InfoCamera(string modelo, string serie)
+            public InfoCamera(string modelo)
             {
                 valores[CameraInfoKey.ModelName] = modelo;
-                valores[CameraInfoKey.SerialNumber] = serie;
             }
 
             public string this[string key] { get { return valores[key]; } }
-            public bool ContainsKey(string key) { return valores.ContainsKey(key); }
         }
     }
 

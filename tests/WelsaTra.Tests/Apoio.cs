@@ -17,6 +17,8 @@ namespace WelsaTra.Tests
         {
             string home = Path.Combine(Path.GetTempPath(), "welsatra-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(home);
+            // files the program names by a Windows path (C:\WelsaTra\...) land in the current folder
+            Environment.CurrentDirectory = home;
             Environment.SetEnvironmentVariable("WELSATRA_HOME", home);
             Variaveis.StringConnection = LocalDb;
             return home;

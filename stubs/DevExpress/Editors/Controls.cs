@@ -38,23 +38,9 @@ namespace DevExpress.XtraEditors.Controls
             this.itens = itens;
         }
 
-        public int Count { get { return itens.Count; } }
-
-        public object this[int index] { get { return itens[index]; } }
-
-        public int Add(object item)
-        {
-            return itens.Add(item);
-        }
-
         public void AddRange(object[] items)
         {
             itens.AddRange(items);
-        }
-
-        public void Clear()
-        {
-            itens.Clear();
         }
     }
 

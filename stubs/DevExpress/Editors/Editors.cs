@@ -47,14 +47,6 @@ namespace DevExpress.XtraEditors
             set { Text = value == null ? "" : Convert.ToString(value); }
         }
 
-        public event EventHandler EditValueChanged;
-
-        protected override void OnTextChanged(EventArgs e)
-        {
-            base.OnTextChanged(e);
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
-        }
-
         void IEditorProperties.PropriedadesMudaram()
         {
             AplicarPropriedades();
@@ -88,8 +80,8 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    // A date in a text box, written in the current culture's short date format; an empty box is
-    // no date (EditValue null, DateTime MinValue).
+    // A date in a text box, written in the current culture's short date format (read also as
+    // dd/MM/yyyy); an empty box is no date (EditValue null, DateTime MinValue).
     public class DateEdit : TextEdit
     {
         public DateEdit() : base(new RepositoryItemDateEdit())
@@ -152,18 +144,9 @@ namespace DevExpress.XtraEditors
             set { properties.ReadOnly = value; }
         }
 
-        public object EditValue
-        {
-            get { return SelectedItem ?? Text; }
-            set { Text = value == null ? "" : Convert.ToString(value); }
-        }
-
         void IEditorProperties.PropriedadesMudaram()
         {
             Enabled = !properties.ReadOnly;
-            CharacterCasing casing = properties.CharacterCasing;
-            if (casing == CharacterCasing.Upper && Text != Text.ToUpper())
-                Text = Text.ToUpper();
         }
     }
 
@@ -200,12 +183,6 @@ namespace DevExpress.XtraEditors
                     base.Image = value as Image;
                 Invalidate();
             }
-        }
-
-        public new Image Image
-        {
-            get { return base.Image; }
-            set { EditValue = value; }
         }
 
         protected override void OnPaint(PaintEventArgs pe)
@@ -288,11 +265,6 @@ namespace DevExpress.XtraEditors
         {
             base.OnCreateControl();
             Aparencia.Aplicar(this, Appearance);
-            if (ImageOptions.Image != null)
-            {
-                Image = ImageOptions.Image;
-                ImageAlign = ContentAlignment.MiddleLeft;
-            }
         }
     }
 

@@ -1,10 +1,9 @@
 // Stand-in for DevExpress.XtraEditors.XtraForm and XtraMessageBox (not available here): XtraForm
 // is a plain System.Windows.Forms.Form (MDI parent and children work as Form's); its
-// Appearance.BackColor is applied on load, its icon options, border effect and look-and-feel
-// are plain properties. XtraMessageBox.Show shows a System.Windows.Forms.MessageBox.
+// Appearance.BackColor is applied on load, its icon options and border effect are plain
+// properties. XtraMessageBox.Show shows a System.Windows.Forms.MessageBox.
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
@@ -21,7 +20,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
         public FormBorderEffect FormBorderEffect { get; set; }
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 
         protected override void OnLoad(System.EventArgs e)
         {

@@ -70,13 +70,6 @@ namespace DevExpress.XtraTab
 
         public XtraTabPage this[int index] { get { return Todas[index]; } }
 
-        public void Add(XtraTabPage page)
-        {
-            page.Dono = dono;
-            Todas.Add(page);
-            dono.AtualizarVisiveis();
-        }
-
         public void AddRange(XtraTabPage[] pages)
         {
             foreach (XtraTabPage page in pages)

@@ -50,7 +50,7 @@ namespace DevExpress.Utils
         public string Uri { get; set; }
     }
 
-    // Base of the ImageOptions objects of buttons and items.
+    // Base of the ImageOptions objects of buttons and bar items.
     public class ImageOptions
     {
         public Image Image { get; set; }
@@ -70,7 +70,5 @@ namespace DevExpress.Utils.Svg
 namespace DevExpress.Utils.Paint
 {
     // Only here so that "using DevExpress.Utils.Paint;" (fmPacientesForm.cs) names a namespace.
-    public static class XPaint
-    {
-    }
+    internal static class NamespaceMarker { }
 }
