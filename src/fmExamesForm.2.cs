@@ -50,6 +50,7 @@ namespace WelsaTra
 
 
             //Colpo
+            tpVulva.PageVisible = true;
             tpColo.PageVisible = true;
             tpEndocervice.PageVisible = true;
             tpEctocervice.PageVisible = true;
@@ -707,10 +708,9 @@ namespace WelsaTra
                     objLaudo._rpImagens = m_rpImagens;
 
                     WelsaTra.Relatorios.LaudoColpoFoto rpColpoFoto = new WelsaTra.Relatorios.LaudoColpoFoto();
-                    // The report data and logo are passed only when the logo stream was built;
-                    // LogoOK is false when the logo read or the MemoryStream constructor throws.
-                    if (LogoOK)
-                        rpColpoFoto.InitData(objLaudo, Image.FromStream(ms));
+                    // The logo is passed only when the logo stream was built; LogoOK is false when
+                    // the logo read or the MemoryStream constructor throws.
+                    rpColpoFoto.InitData(objLaudo, LogoOK ? Image.FromStream(ms) : null);
 
                     ReportPrintTool printTool = new ReportPrintTool(rpColpoFoto, false);
                     if (pdf != null) rpColpoFoto.ExportToPdf(pdf); else printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
@@ -718,8 +718,7 @@ namespace WelsaTra
                 else
                 {
                     WelsaTra.Relatorios.LaudoColpo rpColpo = new WelsaTra.Relatorios.LaudoColpo();
-                    if (LogoOK)
-                        rpColpo.InitData(objLaudo, Image.FromStream(ms));
+                    rpColpo.InitData(objLaudo, LogoOK ? Image.FromStream(ms) : null);
 
                     ReportPrintTool printTool = new ReportPrintTool(rpColpo, false);
                     if (pdf != null) rpColpo.ExportToPdf(pdf); else printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
@@ -753,8 +752,7 @@ namespace WelsaTra
                     objLaudo._rpImagens = m_rpImagens;
 
                     WelsaTra.Relatorios.LaudoVulvoFoto rpVulvoFoto = new WelsaTra.Relatorios.LaudoVulvoFoto();
-                    if (LogoOK)
-                        rpVulvoFoto.InitData(objLaudo, Image.FromStream(ms));
+                    rpVulvoFoto.InitData(objLaudo, LogoOK ? Image.FromStream(ms) : null);
 
                     ReportPrintTool printTool = new ReportPrintTool(rpVulvoFoto, false);
                     if (pdf != null) rpVulvoFoto.ExportToPdf(pdf); else printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
@@ -762,8 +760,7 @@ namespace WelsaTra
                 else
                 {
                     WelsaTra.Relatorios.LaudoVulvo rpVulvo = new WelsaTra.Relatorios.LaudoVulvo();
-                    if (LogoOK)
-                        rpVulvo.InitData(objLaudo, Image.FromStream(ms));
+                    rpVulvo.InitData(objLaudo, LogoOK ? Image.FromStream(ms) : null);
 
                     ReportPrintTool printTool = new ReportPrintTool(rpVulvo, false);
                     if (pdf != null) rpVulvo.ExportToPdf(pdf); else printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
@@ -795,8 +792,7 @@ namespace WelsaTra
                     objLaudo._rpImagens = m_rpImagens;
 
                     WelsaTra.Relatorios.LaudoPenisFoto rpPenisFoto = new WelsaTra.Relatorios.LaudoPenisFoto();
-                    if (LogoOK)
-                        rpPenisFoto.InitData(objLaudo, Image.FromStream(ms));
+                    rpPenisFoto.InitData(objLaudo, LogoOK ? Image.FromStream(ms) : null);
 
                     ReportPrintTool printTool = new ReportPrintTool(rpPenisFoto, false);
                     if (pdf != null) rpPenisFoto.ExportToPdf(pdf); else printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
@@ -804,8 +800,7 @@ namespace WelsaTra
                 else
                 {
                     WelsaTra.Relatorios.LaudoPenis rpPenis = new WelsaTra.Relatorios.LaudoPenis();
-                    if (LogoOK)
-                        rpPenis.InitData(objLaudo, Image.FromStream(ms));
+                    rpPenis.InitData(objLaudo, LogoOK ? Image.FromStream(ms) : null);
 
                     ReportPrintTool printTool = new ReportPrintTool(rpPenis, false);
                     if (pdf != null) rpPenis.ExportToPdf(pdf); else printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
@@ -837,8 +832,7 @@ namespace WelsaTra
                     objLaudo._rpImagens = m_rpImagens;
 
                     WelsaTra.Relatorios.LaudoAnusFoto rpAnusFoto = new WelsaTra.Relatorios.LaudoAnusFoto();
-                    if (LogoOK)
-                        rpAnusFoto.InitData(objLaudo, Image.FromStream(ms));
+                    rpAnusFoto.InitData(objLaudo, LogoOK ? Image.FromStream(ms) : null);
 
                     ReportPrintTool printTool = new ReportPrintTool(rpAnusFoto, false);
                     if (pdf != null) rpAnusFoto.ExportToPdf(pdf); else printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);
@@ -846,8 +840,7 @@ namespace WelsaTra
                 else
                 {
                     WelsaTra.Relatorios.LaudoAnus rpAnus = new WelsaTra.Relatorios.LaudoAnus();
-                    if (LogoOK)
-                        rpAnus.InitData(objLaudo, Image.FromStream(ms));
+                    rpAnus.InitData(objLaudo, LogoOK ? Image.FromStream(ms) : null);
 
                     ReportPrintTool printTool = new ReportPrintTool(rpAnus, false);
                     if (pdf != null) rpAnus.ExportToPdf(pdf); else printTool.ShowRibbonPreviewDialog(DevExpress.LookAndFeel.UserLookAndFeel.Default);

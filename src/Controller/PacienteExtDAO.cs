@@ -108,6 +108,7 @@ namespace WelsaTra.Controller
                 else
                 {
                     pacObj.cdPaciente = pacMd.cdPaciente;
+                    Variaveis.IdPaciente = pacMd.cdPaciente.ToString();
 
                     pacieteDiv.Edit(pacObj);
                     return pacMd.cdPaciente;

@@ -89,6 +89,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             Grade.MultiSelect = false;
             Grade.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             Grade.BackgroundColor = Color.White;
+            Grade.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             Grade.CurrentCellChanged += (s, e) => { if (!montando) MudaFoco(Grade.CurrentCell == null ? GridControl.InvalidRowHandle : Grade.CurrentCell.RowIndex); };
             Grade.CellValueChanged += Grade_CellValueChanged;
             Grade.CurrentCellDirtyStateChanged += (s, e) =>
@@ -246,13 +247,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 dc.HeaderText = string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption;
                 dc.Name = c.Name;
                 dc.SortMode = DataGridViewColumnSortMode.NotSortable;
-                if (c.Width > 0) dc.Width = c.Width;
+                // Columns share the grid's width in proportion to their Width, as DevExpress's
+                // default column auto-width does.
+                dc.FillWeight = c.Width > 0 ? c.Width : 75;
                 if (c.MinWidth > 0) dc.MinimumWidth = c.MinWidth;
                 Grade.Columns.Add(dc);
                 mostradas.Add(c);
             }
-            if (Grade.Columns.Count > 0)
-                Grade.Columns[Grade.Columns.Count - 1].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             AtualizaEdicao();
         }
 
