@@ -857,7 +857,8 @@ namespace WelsaTra
 
         public void CancelarLaudo()
         {
-            // Cancel reloads the saved report and discards unsaved edits.
+            // Cancel reloads the saved report and its images and discards unsaved edits.
+            AtualizaImagens();
             AtualizaLaudo();
         }
 
