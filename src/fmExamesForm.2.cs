@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.Camera;
 using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Docking;
 
 using WelsaTra.Model;
 using WelsaTra.Controller;
@@ -29,9 +28,7 @@ using System.Globalization;
 using System.Threading;
 using WelsaTra.CameraBasler;
 using System.Linq;
-using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout.Events;
 using DevExpress.Utils;
 using Newtonsoft.Json;
 

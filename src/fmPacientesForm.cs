@@ -1,4 +1,3 @@
-using DevExpress.Utils.Paint;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using WelsaTra.Controller;

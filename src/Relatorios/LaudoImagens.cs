@@ -7,7 +7,6 @@ namespace WelsaTra.Relatorios
     using System.Windows.Forms;
     using DevExpress.XtraPrinting;
 	using DevExpress.XtraReports.UI;
-	using DevExpress.XtraReports.Parameters;
 
 	/// <summary>
 	/// Lays out exam images two per row, across then down. The Detail band repeats for each data

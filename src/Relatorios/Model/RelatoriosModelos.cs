@@ -1,4 +1,3 @@
-using DevExpress.XtraReports.Parameters;
 using WelsaTra.Controller;
 using System.Collections.Generic;
 

@@ -1,9 +1,7 @@
 // Stand-in for DevExpress.XtraGrid.Columns (not available here): a grid column names the field
 // it shows (FieldName), its header (Caption), whether and where it is shown (Visible,
 // VisibleIndex) and its editor (ColumnEdit: check box or image combo). The GridView of this
-// stand-in reads them when it binds a list; filter options are plain properties. The namespaces
-// DevExpress.XtraGrid.Registrator and DevExpress.XtraGrid.Views.Layout.Events, which the program
-// only names in `using` lines, get an internal marker type each so that those lines compile.
+// stand-in reads them when it binds a list; filter options are plain properties.
 using System.Collections.Generic;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
@@ -38,14 +36,4 @@ namespace DevExpress.XtraGrid.Columns
     public class GridColumnCollection : List<GridColumn>
     {
     }
-}
-
-namespace DevExpress.XtraGrid.Registrator
-{
-    internal static class NamespaceMarker { }
-}
-
-namespace DevExpress.XtraGrid.Views.Layout.Events
-{
-    internal static class NamespaceMarker { }
 }

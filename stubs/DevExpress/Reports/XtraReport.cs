@@ -77,12 +77,3 @@ namespace DevExpress.XtraReports.UI
         }
     }
 }
-
-namespace DevExpress.XtraReports.Parameters
-{
-    // Report parameters; nothing here sets them (the namespace is imported by the report files).
-    public class Parameter
-    {
-        public object Value { get; set; }
-    }
-}

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.Utils, DevExpress.Utils.Svg and DevExpress.Utils.Paint (not available
+// Stand-in for DevExpress.Utils and DevExpress.Utils.Svg (not available
 // here): appearance objects, image options, SVG images and enums that the designers set only for
 // looks (plain properties, nothing is drawn from them), and PointFloat for the report stand-in.
 using System.Drawing;
@@ -65,10 +65,4 @@ namespace DevExpress.Utils.Svg
     public class SvgImage
     {
     }
-}
-
-namespace DevExpress.Utils.Paint
-{
-    // Only here so that "using DevExpress.Utils.Paint;" (fmPacientesForm.cs) names a namespace.
-    internal static class NamespaceMarker { }
 }
