@@ -1,7 +1,7 @@
-// Stand-in for DevExpress.XtraEditors.XtraForm and XtraMessageBox (not available here): XtraForm
+// Stand-in for DevExpress.XtraEditors.XtraForm (not available here): XtraForm
 // is a plain System.Windows.Forms.Form (MDI parent and children work as Form's); its
 // Appearance.BackColor is applied on load, its icon options and border effect are plain
-// properties. XtraMessageBox.Show shows a System.Windows.Forms.MessageBox.
+// properties.
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -26,14 +26,6 @@ namespace DevExpress.XtraEditors
             if (Appearance.Options.UseBackColor)
                 BackColor = Appearance.BackColor;
             base.OnLoad(e);
-        }
-    }
-
-    public static class XtraMessageBox
-    {
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
-        {
-            return MessageBox.Show(text, caption, buttons, icon);
         }
     }
 }
