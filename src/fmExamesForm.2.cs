@@ -17,7 +17,6 @@ using WelsaTra.Controller;
 using WelsaTra.Camera300;
 using WelsaTra.CameraSentech;
 
-
 using System.Data.SqlClient;
 using Dapper;
 using DevExpress.XtraPrinting;
