@@ -1,10 +1,8 @@
-using System;
-using System.Windows.Forms;
 using WelsaTra.Controller;
 
 namespace WelsaTra
 {
-    public partial class fmPacientesListaExt : DevExpress.XtraEditors.XtraForm
+    public partial class fmPacientesListaExt : fmLista
     {
         public fmPacientesListaExt()
         {
@@ -12,71 +10,34 @@ namespace WelsaTra
             edCampo.Text = "Nome";
         }
 
-        private void fmPacientesListaExt_Shown(object sender, EventArgs e)
-        {
-            Pesquisar();
-            edFiltro.Focus();
-        }
+        protected override string Titulo { get { return "Localizar Pacientes"; } }
+
         // Column of the clinic system's Clini_01 table searched for the caption chosen in edCampo.
-        private string Campo()
+        protected override object Listar(string filtro, string campo)
         {
-            switch (edCampo.Text)
+            switch (campo)
             {
-                case "Código": return "PCod";
-                case "CPF": return "Clini_01_CPF";
-                case "Cidade": return "City";
-                default: return "Name";
+                case "Código": campo = "PCod"; break;
+                case "CPF": campo = "Clini_01_CPF"; break;
+                case "Cidade": campo = "City"; break;
+                default: campo = "Name"; break;
             }
-        }
-        private void Pesquisar()
-        {
-            gridControl1.BeginUpdate();
-            try
-            {
-                gridControl1.DataSource = null;
-                gridControl1.DataSource = new PacienteExtDAO().Listar(edFiltro.Text, Campo());
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Localizar Pacientes", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-            finally
-            {
-                gridControl1.EndUpdate();
-            }
+            return new PacienteExtDAO().Listar(filtro, campo);
         }
         // Copies the chosen patient into the program's database (or updates the copy) and takes its id.
-        private void Selecionar()
+        protected override bool Escolher()
         {
             object codigo = gridView1.GetFocusedRowCellValue("PCod");
-            if (codigo == null) return;
+            if (codigo == null) return false;
             object cpf = gridView1.GetFocusedRowCellValue("Clini_01_CPF");
             int id = new PacienteExtDAO().GetPaciente(codigo.ToString(), cpf == null ? null : cpf.ToString());
             if (id == 0)
             {
-                MessageBox.Show("Erro importando o paciente, tente novamente!", "Localizar Pacientes", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                Erro("Erro importando o paciente, tente novamente!");
+                return false;
             }
             Variaveis.IdPaciente = id.ToString();
-            DialogResult = DialogResult.OK;
-            Close();
-        }
-        private void btnPesquisar_Click(object sender, EventArgs e)
-        {
-            Pesquisar();
-        }
-        private void edFiltro_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter) Pesquisar();
-        }
-        private void gridControl1_DoubleClick(object sender, EventArgs e)
-        {
-            Selecionar();
-        }
-        private void windowsUIButtonPanel_ButtonClick(object sender, DevExpress.XtraBars.Docking2010.ButtonEventArgs e)
-        {
-            if (e.Button.Properties.Caption == "Selecionar") Selecionar();
-            else if (e.Button.Properties.Caption == "Sair") Close();
+            return true;
         }
     }
 }

@@ -1,10 +1,8 @@
-using System;
-using System.Windows.Forms;
 using WelsaTra.Controller;
 
 namespace WelsaTra
 {
-    public partial class fmUsuariosLista : DevExpress.XtraEditors.XtraForm
+    public partial class fmUsuariosLista : fmLista
     {
         public fmUsuariosLista()
         {
@@ -12,65 +10,26 @@ namespace WelsaTra
             edCampo.Text = "Nome";
         }
 
-        private void fmUsuariosLista_Shown(object sender, EventArgs e)
-        {
-            Pesquisar();
-            edFiltro.Focus();
-        }
         // Column of usuario searched for the caption chosen in edCampo.
-        private string Campo()
+        protected override object Listar(string filtro, string campo)
         {
-            switch (edCampo.Text)
+            switch (campo)
             {
-                case "Sobrenome": return "txSobrenome";
-                case "Login": return "txLogin";
-                case "CRM": return "txCRM";
-                case "Clínica": return "txClinica";
-                case "E-mail": return "txEmail";
-                default: return "txNome";
+                case "Sobrenome": campo = "txSobrenome"; break;
+                case "Login": campo = "txLogin"; break;
+                case "CRM": campo = "txCRM"; break;
+                case "Clínica": campo = "txClinica"; break;
+                case "E-mail": campo = "txEmail"; break;
+                default: campo = "txNome"; break;
             }
+            return new UsuarioDAO().Listar(filtro, campo);
         }
-        private void Pesquisar()
-        {
-            gridControl1.BeginUpdate();
-            try
-            {
-                gridControl1.DataSource = null;
-                gridControl1.DataSource = new UsuarioDAO().Listar(edFiltro.Text, Campo());
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "Localizar Usuários", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-            finally
-            {
-                gridControl1.EndUpdate();
-            }
-        }
-        private void Selecionar()
+        protected override bool Escolher()
         {
             object id = gridView1.GetFocusedRowCellValue("cdUsuario");
-            if (id == null) return;
+            if (id == null) return false;
             Variaveis.IdUsuario = id.ToString();
-            DialogResult = DialogResult.OK;
-            Close();
-        }
-        private void btnPesquisar_Click(object sender, EventArgs e)
-        {
-            Pesquisar();
-        }
-        private void edFiltro_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter) Pesquisar();
-        }
-        private void gridControl1_DoubleClick(object sender, EventArgs e)
-        {
-            Selecionar();
-        }
-        private void windowsUIButtonPanel_ButtonClick(object sender, DevExpress.XtraBars.Docking2010.ButtonEventArgs e)
-        {
-            if (e.Button.Properties.Caption == "Selecionar") Selecionar();
-            else if (e.Button.Properties.Caption == "Sair") Close();
+            return true;
         }
     }
 }
