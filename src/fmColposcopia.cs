@@ -145,6 +145,7 @@ namespace WelsaTra
 
         private void btnLogout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            FormClose();
             Util.Logout(this);
             // The caption is refreshed after Util.Logout returns, showing whatever
             // Variaveis.Usuario holds then.

@@ -33,7 +33,7 @@ namespace WelsaTra
             // 
             this.iFiltro.OptionsTableLayoutItem.ColumnSpan = 2;
             this.iFiltro.Size = new System.Drawing.Size(650, 40);
-            this.iFiltro.Text = "Nome, sobrenome ou CPF";
+            this.iFiltro.Text = "Nome";
             this.iFiltro.TextSize = new System.Drawing.Size(130, 13);
             // 
             // iCampo

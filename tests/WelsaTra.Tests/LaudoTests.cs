@@ -102,6 +102,10 @@ namespace WelsaTra.Tests
                     var visiveis = Achados.Where(a => Apoio.Campo<XtraTabPage>(f, "tp" + a).PageVisible).ToArray();
                     Assert.True(PorTipo[tipo].SequenceEqual(visiveis), tipo + ": " + string.Join(", ", visiveis));
                     Assert.True(Apoio.Campo<XtraTabPage>(f, "tpCabecalho").PageVisible);
+                    // a sub-tab selected for the type before, and gone now, leaves a shown one selected
+                    var abas = Apoio.Campo<XtraTabControl>(f, "xtcLaudo");
+                    Assert.True(abas.SelectedTabPage.PageVisible && abas.SelectedTabPage.Visible, tipo + ": " + abas.SelectedTabPage.Name);
+                    abas.SelectedTabPage = Apoio.Campo<XtraTabPage>(f, "tp" + PorTipo[tipo].First());
                 }
             }
         }
@@ -181,6 +185,7 @@ namespace WelsaTra.Tests
                         return true;
                     });
                     Assert.Equal(janela[tipo], aberta);
+                    Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), o => o is fmAguarde && o.Visible);
                     for (int i = 0; i < PorTipo[tipo].Length; i++)
                     {
                         int n = inicio[tipo] + i;

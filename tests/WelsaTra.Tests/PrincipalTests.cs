@@ -83,18 +83,26 @@ namespace WelsaTra.Tests
             Apoio.NovoBanco();
             using (var f = Abrir())
             {
+                // the last user's open windows close before the login window shows
+                Clicar(f, "btnPacientes");
+                Form filho = f.MdiChildren.Single();
+                int abertos = -1;
                 Apoio.Modais(() => Clicar(f, "btnLogout"), d =>
                 {
                     if (!(d is fmLogin)) return false;
+                    abertos = f.MdiChildren.Length;
                     Apoio.Campo<Control>(d, "edLogin").Text = "sys";
                     Apoio.Campo<Control>(d, "edSenha").Text = "sys";
                     Apoio.Chamar(d, "SimpleButton1_Click", d, EventArgs.Empty);
                     return true;
                 });
                 Assert.True(f.Visible);
+                Assert.Equal(0, abertos);
+                Assert.True(filho.IsDisposed);
                 Assert.Equal("Login: sys", Apoio.Campo<BarItem>(f, "bsLogin").Caption);
 
                 // closing the login window instead ends the program's window
+                Apoio.Mostrar(f);
                 Apoio.Modais(() => Clicar(f, "btnLogout"));
                 Assert.True(f.IsDisposed || !f.Visible);
             }

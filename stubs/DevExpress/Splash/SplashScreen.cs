@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraSplashScreen.SplashScreenManager and DevExpress.XtraWaitForm.WaitForm
 // (not available here): ShowWaitForm shows a new instance of the wait form type without blocking
-// (Form.Show), CloseWaitForm closes it (nothing happens when none is shown). WaitForm is a plain
-// Form.
+// (Form.Show), CloseWaitForm hides and disposes it, as Mono ignores Close for a form shown while a
+// modal form is active (nothing happens when none is shown). WaitForm is a plain Form.
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -46,7 +46,10 @@ namespace DevExpress.XtraSplashScreen
             Form f = waitForm;
             waitForm = null;
             if (f != null && !f.IsDisposed)
-                f.Close();
+            {
+                f.Hide();
+                f.Dispose();
+            }
         }
     }
 }

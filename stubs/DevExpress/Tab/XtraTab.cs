@@ -110,9 +110,12 @@ namespace DevExpress.XtraTab
             set { SelectedIndex = value; }
         }
 
-        // Puts the strip in step with the pages' PageVisible, keeping their original order.
+        // Puts the strip in step with the pages' PageVisible, keeping their original order. The
+        // selected page stays selected while visible, else the first visible page is; only the
+        // selected page is shown (Mono's TabControl keeps the index, not the page).
         internal void AtualizarVisiveis()
         {
+            XtraTabPage selecionada = SelectedTabPage;
             List<XtraTabPage> visiveis = TabPages.Todas.Where(p => p.PageVisible).ToList();
             foreach (TabPage p in base.TabPages.Cast<TabPage>().ToList())
                 if (!visiveis.Contains(p))
@@ -120,6 +123,12 @@ namespace DevExpress.XtraTab
             for (int i = 0; i < visiveis.Count; i++)
                 if (!base.TabPages.Contains(visiveis[i]))
                     base.TabPages.Insert(i, visiveis[i]);
+            if (visiveis.Count > 0)
+            {
+                SelectedIndex = Math.Max(0, visiveis.IndexOf(selecionada));
+                foreach (TabPage p in base.TabPages)
+                    ((Control)p).Visible = p == SelectedTab;
+            }
             if (SelectedTabPage != anterior)
                 AvisarMudanca();
         }
