@@ -121,6 +121,36 @@ namespace WelsaTra
             return ms.ToArray();
         }
 
+        /// <summary>
+        /// Saves a captured frame to the exam as "Imagem numero" through ImagemDAO, out of the
+        /// report. A missing frame or a failed save is told in a message box and gives false.
+        /// </summary>
+        public static bool GravarQuadro(Image quadro, int numero, string cdExame, string cdPaciente, string cdUsuario)
+        {
+            if (quadro == null)
+            {
+                MessageBox.Show("Erro capturando imagem, verifique a câmera e tente novamente!", "Câmera", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            try
+            {
+                Model.Imagem imagem = new Model.Imagem();
+                imagem.cdExame = Convert.ToInt32(cdExame);
+                imagem.cdPaciente = Convert.ToInt32(cdPaciente);
+                imagem.cdUsuario = Convert.ToInt32(cdUsuario);
+                imagem.txDescricao = "Imagem " + numero;
+                imagem.objCamera = imageToByteArray(quadro);
+                imagem.snLaudo = false;
+                new Controller.ImagemDAO().Add(imagem);
+                return true;
+            }
+            catch
+            {
+                MessageBox.Show("Erro gravando imagem, tente novamente!", "Câmera", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+        }
+
         public static string GetIdade(DateTime dtnascimento)
         {
             int age = 0;

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Data.Camera;
 using DevExpress.XtraEditors;
-using WelsaTra.Controller;
-using WelsaTra.Model;
 
 namespace WelsaTra.Camera300
 {
@@ -50,27 +48,10 @@ namespace WelsaTra.Camera300
         {
             using (Image quadro = cameraControl1.TakeSnapshot())
             {
-                if (quadro == null)
+                if (Util.GravarQuadro(quadro, m_cdFoto + 1, m_cdExame, m_cdPaciente, m_cdUsuario))
                 {
-                    MessageBox.Show("Erro capturando imagem, verifique a câmera e tente novamente!", "Câmera", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
-                }
-                try
-                {
-                    Imagem imagem = new Imagem();
-                    imagem.cdExame = Convert.ToInt32(m_cdExame);
-                    imagem.cdPaciente = Convert.ToInt32(m_cdPaciente);
-                    imagem.cdUsuario = Convert.ToInt32(m_cdUsuario);
-                    imagem.txDescricao = "Imagem " + (m_cdFoto + 1);
-                    imagem.objCamera = Util.imageToByteArray(quadro);
-                    imagem.snLaudo = false;
-                    new ImagemDAO().Add(imagem);
                     m_cdFoto++;
-                    lblStatus.Text = imagem.txDescricao + " gravada";
-                }
-                catch
-                {
-                    MessageBox.Show("Erro gravando imagem, tente novamente!", "Câmera", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    lblStatus.Text = "Imagem " + m_cdFoto + " gravada";
                 }
             }
         }

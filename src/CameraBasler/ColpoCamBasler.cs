@@ -5,8 +5,6 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using Basler.Pylon;
 using DevExpress.XtraEditors;
-using WelsaTra.Controller;
-using WelsaTra.Model;
 
 namespace WelsaTra.CameraBasler
 {
@@ -118,27 +116,10 @@ namespace WelsaTra.CameraBasler
 
         private void btnCapturar_Click(object sender, EventArgs e)
         {
-            if (quadroAtual == null)
+            if (Util.GravarQuadro(quadroAtual, m_cdFoto + 1, m_cdExame, m_cdPaciente, m_cdUsuario))
             {
-                MessageBox.Show("Erro capturando imagem, verifique a câmera e tente novamente!", "Câmera", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
-            }
-            try
-            {
-                Imagem imagem = new Imagem();
-                imagem.cdExame = Convert.ToInt32(m_cdExame);
-                imagem.cdPaciente = Convert.ToInt32(m_cdPaciente);
-                imagem.cdUsuario = Convert.ToInt32(m_cdUsuario);
-                imagem.txDescricao = "Imagem " + (m_cdFoto + 1);
-                imagem.objCamera = Util.imageToByteArray(quadroAtual);
-                imagem.snLaudo = false;
-                new ImagemDAO().Add(imagem);
                 m_cdFoto++;
-                lblStatus.Text = imagem.txDescricao + " gravada";
-            }
-            catch
-            {
-                MessageBox.Show("Erro gravando imagem, tente novamente!", "Câmera", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                lblStatus.Text = "Imagem " + m_cdFoto + " gravada";
             }
         }
 

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using SensorTechnology;
 using WelsaTra;
-using WelsaTra.Controller;
-using WelsaTra.Model;
 
 namespace StCamSWareCS
 {
@@ -76,27 +74,10 @@ namespace StCamSWareCS
         {
             using (Image quadro = m_Camera.GetImage())
             {
-                if (quadro == null)
+                if (Util.GravarQuadro(quadro, m_cdFoto + 1, m_cdExame, m_cdPaciente, m_cdUsuario))
                 {
-                    MessageBox.Show("Erro capturando imagem, verifique a câmera e tente novamente!", "Câmera", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
-                }
-                try
-                {
-                    Imagem imagem = new Imagem();
-                    imagem.cdExame = Convert.ToInt32(m_cdExame);
-                    imagem.cdPaciente = Convert.ToInt32(m_cdPaciente);
-                    imagem.cdUsuario = Convert.ToInt32(m_cdUsuario);
-                    imagem.txDescricao = "Imagem " + (m_cdFoto + 1);
-                    imagem.objCamera = Util.imageToByteArray(quadro);
-                    imagem.snLaudo = false;
-                    new ImagemDAO().Add(imagem);
                     m_cdFoto++;
-                    lblStatus.Text = imagem.txDescricao + " gravada";
-                }
-                catch
-                {
-                    MessageBox.Show("Erro gravando imagem, tente novamente!", "Câmera", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    lblStatus.Text = "Imagem " + m_cdFoto + " gravada";
                 }
             }
         }
