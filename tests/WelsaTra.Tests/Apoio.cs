@@ -47,6 +47,11 @@ namespace WelsaTra.Tests
             throw new MissingFieldException(o.GetType().Name, nome);
         }
 
+        // The button with that caption on a form's button panel (windowsUIButtonPanel unless named).
+        public static Button Botao(Control f, string legenda) => Botao(f, "windowsUIButtonPanel", legenda);
+        public static Button Botao(Control f, string painel, string legenda) =>
+            Campo<Control>(f, painel).Controls.OfType<Button>().First(b => b.Text == legenda);
+
         public static object Chamar(object o, string metodo, params object[] args)
         {
             MethodInfo m = o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);

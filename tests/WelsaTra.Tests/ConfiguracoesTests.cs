@@ -20,9 +20,6 @@ namespace WelsaTra.Tests
         // The file NovaImagem reads the configured device name from.
         static readonly string ArquivoCamera = Path.Combine(@"C:\WelsaTra\data\", "c06a1346-53e5-41da-9cfb-67e93aa5c605.config");
 
-        static Button Botao(Form f, string legenda) =>
-            Apoio.Campo<Control>(f, "windowsUIButtonPanel").Controls.OfType<Button>().First(b => b.Text == legenda);
-
         static Control Campo(Form f, string nome) => Apoio.Campo<Control>(f, nome);
 
         static Form respondido;
@@ -67,7 +64,7 @@ namespace WelsaTra.Tests
             typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig")
                 .GetMethod("SetValue", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
                 .Invoke(null, new object[] { "FileDialog", "LastFolder", vazia });
-            Apoio.Modais(() => Botao(l, "Carregar Logo").PerformClick(), d => EscolherArquivo(d, arquivo));
+            Apoio.Modais(() => Apoio.Botao(l, "Carregar Logo").PerformClick(), d => EscolherArquivo(d, arquivo));
         }
 
         static string ArquivoPng(string pasta)
@@ -98,7 +95,7 @@ namespace WelsaTra.Tests
                     CarregarLogo(l, png);
                     Apoio.Campo<CheckBox>(l, "ckAtivo").Checked = true;
                     Campo(l, "meStringConexao").Text = json;
-                    Botao(l, "Salvar").PerformClick();
+                    Apoio.Botao(l, "Salvar").PerformClick();
                 });
                 Assert.True(Apoio.Campo<BarItem>(f, "btnSyncLaudos").Enabled);
                 Assert.True(Apoio.Campo<BarItem>(f, "btnSyncImagens").Enabled);
@@ -143,7 +140,7 @@ namespace WelsaTra.Tests
                     CarregarLogo(l, texto);
                     erro = Campo(l, "lbErro").Text;
                     Campo(l, "meCabecalho").Text = "Cabeçalho descartado";
-                    Botao(l, "Cancelar").PerformClick();
+                    Apoio.Botao(l, "Cancelar").PerformClick();
                 });
                 Assert.StartsWith("Erro: Imagem inválida!", erro);
                 Assert.Equal("", new LayoutLaudoDAO().get().txCabecalho);
@@ -154,7 +151,7 @@ namespace WelsaTra.Tests
                     CarregarLogo(l, png);
                     CarregarLogo(l, texto);
                     Apoio.Campo<CheckBox>(l, "ckAtivo").Checked = false;
-                    Botao(l, "Salvar").PerformClick();
+                    Apoio.Botao(l, "Salvar").PerformClick();
                 });
                 Assert.Equal(File.ReadAllBytes(png), new LayoutLaudoDAO().getImagem().objLogo);
                 Assert.False(new ProgramExtDAO().GetProgramExt().Ativo);
@@ -199,7 +196,7 @@ namespace WelsaTra.Tests
                     Campo(c, "edCamera").Text = "ELTATEC210O";
                     Campo(c, "edPortaCom").Text = "COM3";
                     Campo(c, "edDispositivo").Text = "Colposcópio Lab";
-                    Botao(c, "Salvar").PerformClick();
+                    Apoio.Botao(c, "Salvar").PerformClick();
                 });
                 Assert.Equal(new[] { "USB 2860 Device", "Colposcópio Lab" }, dispositivos);
                 var cfg = new ConfigCamDAO().get();
@@ -235,9 +232,9 @@ namespace WelsaTra.Tests
                     Campo(c, "edCamera").Text = "";
                     Campo(c, "edPortaCom").Text = "COM5";
                     Campo(c, "edDispositivo").Text = "Colposcópio Lab";
-                    Botao(c, "Salvar").PerformClick();
+                    Apoio.Botao(c, "Salvar").PerformClick();
                     erro = Campo(c, "lbErro").Text;
-                    Botao(c, "Cancelar").PerformClick();
+                    Apoio.Botao(c, "Cancelar").PerformClick();
                 });
                 Assert.Equal("Erro: Selecione a câmera!", erro);
                 Assert.Equal("COM1", new ConfigCamDAO().get().idPortaCom);
@@ -248,13 +245,13 @@ namespace WelsaTra.Tests
                 {
                     Campo(c, "edCamera").Text = "ELTATEC300";
                     Campo(c, "edDispositivo").Text = "USB 2860 Device";
-                    Botao(c, "Salvar").PerformClick();
+                    Apoio.Botao(c, "Salvar").PerformClick();
                 });
                 ConfigurarCamera(c =>
                 {
                     Campo(c, "edCamera").Text = "ELTATEC210B";
                     Campo(c, "edDispositivo").Text = "Colposcópio Lab";
-                    Botao(c, "Salvar").PerformClick();
+                    Apoio.Botao(c, "Salvar").PerformClick();
                 });
                 Assert.Equal("ELTATEC210B", new ConfigCamDAO().get().idCamera);
                 Assert.Equal("USB 2860 DEVICE", NomeNoArquivo());

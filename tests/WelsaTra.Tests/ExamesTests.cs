@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
@@ -38,27 +37,24 @@ namespace WelsaTra.Tests
             if (!(d is fmPacientesLista)) return false;
             Apoio.Campo<Control>(d, "edFiltro").Text = filtro;
             Apoio.Campo<SimpleButton>(d, "btnPesquisar").PerformClick();
-            Botao(d, "windowsUIButtonPanel", "Selecionar").PerformClick();
+            Apoio.Botao(d, "Selecionar").PerformClick();
             return d.DialogResult == DialogResult.OK;
         }
 
-        static Button Botao(Control f, string painel, string legenda) =>
-            Apoio.Campo<WindowsUIButtonPanel>(f, painel).Controls.OfType<Button>().First(b => b.Text == legenda);
-
-        static bool Habilitado(fmExamesForm f, string legenda) => Botao(f, "bp_Exame", legenda).Enabled;
+        static bool Habilitado(fmExamesForm f, string legenda) => Apoio.Botao(f, "bp_Exame", legenda).Enabled;
 
         // "Novo Exame", answering the type list with the button tipo (null: "Sair").
         static List<string> NovoExame(fmExamesForm f, string tipo) =>
-            Apoio.Modais(() => Botao(f, "bp_Exame", "Novo Exame").PerformClick(), d =>
+            Apoio.Modais(() => Apoio.Botao(f, "bp_Exame", "Novo Exame").PerformClick(), d =>
             {
                 if (!(d is fmTipoExameLista)) return false;
-                Botao(d, "windowsUIButtonPanel", tipo ?? "Sair").PerformClick();
+                Apoio.Botao(d, tipo ?? "Sair").PerformClick();
                 return true;
             });
 
         // "Excluir Exame", answering the confirmation with resposta.
         static List<string> Excluir(fmExamesForm f, DialogResult resposta) =>
-            Apoio.Modais(() => Botao(f, "bp_Exame", "Excluir Exame").PerformClick(), d =>
+            Apoio.Modais(() => Apoio.Botao(f, "bp_Exame", "Excluir Exame").PerformClick(), d =>
             {
                 Button b = d.Controls.OfType<Button>().FirstOrDefault(x => x.Text.Replace("&", "") == resposta.ToString());
                 if (b == null) return false;

@@ -64,9 +64,6 @@ namespace WelsaTra.Tests
 
         static List<Imagem> Imagens() => new ImagemDAO().Listar("1", Variaveis.IdPaciente, "1");
 
-        static Button Botao(Form f, string painel, string legenda) =>
-            Apoio.Campo<Control>(f, painel).Controls.OfType<Button>().First(b => b.Text == legenda);
-
         static void Clicar(Form f, string botao) => ((Button)f.Controls.Find(botao, true)[0]).PerformClick();
 
         // A click inside a capture window: the window that watches for modal windows is busy
@@ -75,7 +72,7 @@ namespace WelsaTra.Tests
 
         // "Nova Imagem" with the capture window answered by janela; returns the message boxes' texts.
         static List<string> NovaImagem(fmExamesForm f, Func<Form, bool> janela = null) =>
-            Apoio.Modais(() => Botao(f, "bp_Imagens", "Nova Imagem").PerformClick(), janela);
+            Apoio.Modais(() => Apoio.Botao(f, "bp_Imagens", "Nova Imagem").PerformClick(), janela);
 
         static void Esperar(Func<bool> condicao)
         {
@@ -102,7 +99,7 @@ namespace WelsaTra.Tests
                 }
             }) { IsBackground = true };
             t.Start();
-            Botao(f, "bp_Imagens", "Nova Imagem").PerformClick();
+            Apoio.Botao(f, "bp_Imagens", "Nova Imagem").PerformClick();
             t.Join();
             if (erro != null) throw erro;
         }
@@ -134,7 +131,7 @@ namespace WelsaTra.Tests
             {
                 using (var f = AbrirExame("ELTATEC300"))
                 {
-                    Assert.False(Botao(f, "bp_Imagens", "Excluir Imagem").Enabled);
+                    Assert.False(Apoio.Botao(f, "bp_Imagens", "Excluir Imagem").Enabled);
                     var textos = new List<string>();
                     textos.AddRange(NovaImagem(f, d =>
                     {
@@ -159,8 +156,8 @@ namespace WelsaTra.Tests
                     Assert.Equal(imagens[1].objCamera, (byte[])foto.EditValue);
 
                     // deletes the focused one
-                    Assert.True(Botao(f, "bp_Imagens", "Excluir Imagem").Enabled);
-                    Assert.Empty(Apoio.Modais(() => Botao(f, "bp_Imagens", "Excluir Imagem").PerformClick()));
+                    Assert.True(Apoio.Botao(f, "bp_Imagens", "Excluir Imagem").Enabled);
+                    Assert.Empty(Apoio.Modais(() => Apoio.Botao(f, "bp_Imagens", "Excluir Imagem").PerformClick()));
                     Assert.Equal(new[] { "Imagem 2" }, Imagens().Select(i => i.txDescricao));
                     Assert.Equal(1, grade.RowCount);
                     Assert.Equal(Imagens()[0].objCamera, (byte[])foto.EditValue);
@@ -245,7 +242,7 @@ namespace WelsaTra.Tests
                     Assert.False(ok);
 
                     Assert.Empty(Imagens());
-                    Assert.False(Botao(f, "bp_Imagens", "Excluir Imagem").Enabled);
+                    Assert.False(Apoio.Botao(f, "bp_Imagens", "Excluir Imagem").Enabled);
                 }
             });
         }
@@ -327,7 +324,7 @@ namespace WelsaTra.Tests
                         Apoio.Mostrar(c);
                         Apoio.Campo<Control>(c, "edCamera").Text = "ELTATEC300";
                         Apoio.Campo<Control>(c, "edDispositivo").Text = "Colposcópio Lab";
-                        Botao(c, "windowsUIButtonPanel", "Salvar").PerformClick();
+                        Apoio.Botao(c, "Salvar").PerformClick();
                         Assert.Equal(DialogResult.OK, c.DialogResult);
                     }
                     Assert.Equal("Nova Imagem - Colposcópio Lab", titulo());
@@ -356,25 +353,25 @@ namespace WelsaTra.Tests
                 Assert.Equal(2, grade.Rows.Count);
                 Assert.True(grade.ReadOnly);
 
-                Botao(f, "bp_LaudosImg", "Editar").PerformClick();
+                Apoio.Botao(f, "bp_LaudosImg", "Editar").PerformClick();
                 Assert.False(grade.ReadOnly);
                 // "include in report" on the older image, and a caption still being typed on the newer
                 grade.Rows[1].Cells[0].Value = true;
                 Digitar(grade, 0, "Colo com lesão acetobranca");
-                Assert.Contains("Registro atualizado com sucesso!", Apoio.Modais(() => Botao(f, "bp_LaudosImg", "Salvar").PerformClick()));
+                Assert.Contains("Registro atualizado com sucesso!", Apoio.Modais(() => Apoio.Botao(f, "bp_LaudosImg", "Salvar").PerformClick()));
                 var imagens = Imagens();
                 Assert.Equal(new[] { "Colo com lesão acetobranca", "Imagem 1" }, imagens.Select(i => i.txDescricao));
                 Assert.Equal(new[] { false, true }, imagens.Select(i => i.snLaudo));
                 Assert.True(grade.ReadOnly);
 
                 // "Cancelar" leaves the stored caption, on screen and for the next save
-                Botao(f, "bp_LaudosImg", "Editar").PerformClick();
+                Apoio.Botao(f, "bp_LaudosImg", "Editar").PerformClick();
                 Digitar(grade, 0, "Rascunho");
-                Botao(f, "bp_LaudosImg", "Cancelar").PerformClick();
+                Apoio.Botao(f, "bp_LaudosImg", "Cancelar").PerformClick();
                 Assert.Equal("Colo com lesão acetobranca", Imagens()[0].txDescricao);
                 Assert.Equal("Colo com lesão acetobranca", grade.Rows[0].Cells[1].Value);
-                Botao(f, "bp_LaudosImg", "Editar").PerformClick();
-                Apoio.Modais(() => Botao(f, "bp_LaudosImg", "Salvar").PerformClick());
+                Apoio.Botao(f, "bp_LaudosImg", "Editar").PerformClick();
+                Apoio.Modais(() => Apoio.Botao(f, "bp_LaudosImg", "Salvar").PerformClick());
                 Assert.Equal("Colo com lesão acetobranca", Imagens()[0].txDescricao);
             }
         }

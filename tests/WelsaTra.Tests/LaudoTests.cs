@@ -8,7 +8,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Dapper;
-using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI.Native;
@@ -77,11 +76,8 @@ namespace WelsaTra.Tests
             Application.DoEvents();
         }
 
-        static Button Botao(Control f, string painel, string legenda) =>
-            Apoio.Campo<WindowsUIButtonPanel>(f, painel).Controls.OfType<Button>().First(b => b.Text == legenda);
-
         static List<string> Clicar(fmExamesForm f, string legenda, Func<Form, bool> responder = null) =>
-            Apoio.Modais(() => Botao(f, "bp_Laudos", legenda).PerformClick(), responder);
+            Apoio.Modais(() => Apoio.Botao(f, "bp_Laudos", legenda).PerformClick(), responder);
 
         static MemoEdit Campo(fmExamesForm f, string achado) => Apoio.Campo<MemoEdit>(f, "me" + achado);
 
@@ -120,12 +116,12 @@ namespace WelsaTra.Tests
                 AbrirLaudo(f, cd);
                 Assert.Equal("CONSULTA", f.EstadoLaudo);
                 Assert.True(Campo(f, "Colo").ReadOnly);
-                Assert.False(Botao(f, "bp_Laudos", "Salvar").Enabled);
+                Assert.False(Apoio.Botao(f, "bp_Laudos", "Salvar").Enabled);
 
                 Clicar(f, "Editar");
                 Assert.False(Campo(f, "Colo").ReadOnly);
-                Assert.True(Botao(f, "bp_Laudos", "Salvar").Enabled);
-                Assert.False(Botao(f, "bp_Laudos", "Visualizar").Enabled);
+                Assert.True(Apoio.Botao(f, "bp_Laudos", "Salvar").Enabled);
+                Assert.False(Apoio.Botao(f, "bp_Laudos", "Visualizar").Enabled);
                 Campo(f, "Colo").Text = "Colo epitelizado";
                 Apoio.Campo<TextEdit>(f, "edDrSolicitante").Text = "Dr. Paulo";
                 Apoio.Campo<MemoEdit>(f, "meCabecalho").Text = "Encaminhada pela UBS";

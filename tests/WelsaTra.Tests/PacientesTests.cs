@@ -25,10 +25,7 @@ namespace WelsaTra.Tests
             return f;
         }
 
-        static Button Botao(Form f, string legenda) =>
-            Apoio.Campo<Control>(f, "windowsUIButtonPanel").Controls.OfType<Button>().First(b => b.Text == legenda);
-
-        static List<string> Clicar(Form f, string legenda) => Apoio.Modais(() => Botao(f, legenda).PerformClick());
+        static List<string> Clicar(Form f, string legenda) => Apoio.Modais(() => Apoio.Botao(f, legenda).PerformClick());
 
         static void Preencher(Form f, string campo, string texto) => Apoio.Campo<Control>(f, campo).Text = texto;
         static string Texto(Form f, string campo) => Apoio.Campo<Control>(f, campo).Text;
@@ -39,14 +36,14 @@ namespace WelsaTra.Tests
         static List<string> Localizar(fmPacientesForm f, string filtro, out Type lista)
         {
             Type aberta = null;
-            var textos = Apoio.Modais(() => Botao(f, "Localizar").PerformClick(), d =>
+            var textos = Apoio.Modais(() => Apoio.Botao(f, "Localizar").PerformClick(), d =>
             {
                 if (!(d is fmPacientesLista || d is fmPacientesListaExt)) return false;
                 aberta = d.GetType();
                 Preencher(d, "edFiltro", filtro);
                 Apoio.Chamar(d, "btnPesquisar_Click", d, EventArgs.Empty);
                 Apoio.Campo<GridView>(d, "gridView1").FocusedRowHandle = 0;
-                Botao(d, "Selecionar").PerformClick();
+                Apoio.Botao(d, "Selecionar").PerformClick();
                 return d.DialogResult == DialogResult.OK;
             });
             lista = aberta;
@@ -77,7 +74,7 @@ namespace WelsaTra.Tests
             Cadastrar("Beatriz", "Lima", "222");
             using (var f = Abrir())
             {
-                Assert.False(Botao(f, "Editar").Enabled);
+                Assert.False(Apoio.Botao(f, "Editar").Enabled);
                 Localizar(f, "bea", out Type lista);
                 Assert.Equal(typeof(fmPacientesLista), lista);
                 Assert.Equal("Beatriz", Texto(f, "edNome"));
@@ -86,7 +83,7 @@ namespace WelsaTra.Tests
                 Assert.Equal(new DateTime(1980, 5, 17), Apoio.Campo<DateEdit>(f, "edDtNascimento").DateTime);
                 Assert.Equal("CONSULTA", f.Estado);
                 Assert.True(Travado(f));
-                Assert.True(Botao(f, "Editar").Enabled);
+                Assert.True(Apoio.Botao(f, "Editar").Enabled);
             }
         }
 
@@ -167,7 +164,7 @@ namespace WelsaTra.Tests
                 Assert.Equal("Ana", Texto(f, "edNome"));
                 Assert.Equal(new DateTime(1980, 5, 17), Apoio.Campo<DateEdit>(f, "edDtNascimento").DateTime);
                 Assert.True(Travado(f));
-                Assert.True(Botao(f, "Editar").Enabled);
+                Assert.True(Apoio.Botao(f, "Editar").Enabled);
 
                 // cancelling a new patient clears the form and adds nothing
                 Clicar(f, "Incluir");
@@ -176,7 +173,7 @@ namespace WelsaTra.Tests
                 Clicar(f, "Cancelar");
                 Assert.Equal("NULO", f.Estado);
                 Assert.Equal("", Texto(f, "edNome"));
-                Assert.False(Botao(f, "Editar").Enabled);
+                Assert.False(Apoio.Botao(f, "Editar").Enabled);
             }
             Paciente p = Todos().Single();
             Assert.Equal(("Ana", new DateTime(1980, 5, 17)), (p.txNome, p.dtNascimento));

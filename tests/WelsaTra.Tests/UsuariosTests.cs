@@ -21,11 +21,8 @@ namespace WelsaTra.Tests
             return f;
         }
 
-        static Button Botao(Form f, string legenda) =>
-            Apoio.Campo<Control>(f, "windowsUIButtonPanel").Controls.OfType<Button>().First(b => b.Text == legenda);
-
         // Clicks a button of the form's panel; returns the texts of the message boxes it opened.
-        static List<string> Clicar(Form f, string legenda) => Apoio.Modais(() => Botao(f, legenda).PerformClick());
+        static List<string> Clicar(Form f, string legenda) => Apoio.Modais(() => Apoio.Botao(f, legenda).PerformClick());
 
         static void Preencher(Form f, string campo, string texto) => Apoio.Campo<Control>(f, campo).Text = texto;
         static string Texto(Form f, string campo) => Apoio.Campo<Control>(f, campo).Text;
@@ -34,7 +31,7 @@ namespace WelsaTra.Tests
         static int Localizar(fmUsuariosForm f, string filtro)
         {
             int linhas = -1;
-            Apoio.Modais(() => Botao(f, "Localizar").PerformClick(), d =>
+            Apoio.Modais(() => Apoio.Botao(f, "Localizar").PerformClick(), d =>
             {
                 if (!(d is fmUsuariosLista)) return false;
                 Apoio.Campo<Control>(d, "edCampo").Text = "Login";
@@ -43,7 +40,7 @@ namespace WelsaTra.Tests
                 var grade = Apoio.Campo<GridView>(d, "gridView1");
                 linhas = grade.RowCount;
                 grade.FocusedRowHandle = 0;
-                Botao(d, "Selecionar").PerformClick();
+                Apoio.Botao(d, "Selecionar").PerformClick();
                 return d.DialogResult == DialogResult.OK;
             });
             return linhas;
@@ -82,7 +79,7 @@ namespace WelsaTra.Tests
                 Assert.Equal("Bia", Texto(f, "edNome"));
                 Assert.Equal("bmelo", Texto(f, "edLogin"));
                 Assert.Equal("CONSULTA", f.Estado);
-                Assert.True(Botao(f, "Editar").Enabled);
+                Assert.True(Apoio.Botao(f, "Editar").Enabled);
                 Assert.True(Apoio.Campo<DevExpress.XtraEditors.TextEdit>(f, "edNome").ReadOnly);
 
                 // admin is never listed, whatever the filter
@@ -98,7 +95,7 @@ namespace WelsaTra.Tests
             Cadastrar("ana", "Ana");
             using (var f = Abrir())
             {
-                Assert.False(Botao(f, "Salvar").Enabled);
+                Assert.False(Apoio.Botao(f, "Salvar").Enabled);
                 Clicar(f, "Incluir");
                 Assert.Equal("", Texto(f, "edNome"));
                 Assert.Equal("INSERT", f.Estado);
@@ -166,7 +163,7 @@ namespace WelsaTra.Tests
                 Assert.Equal("CONSULTA", f.Estado);
                 Assert.Equal("Ana", Texto(f, "edNome"));
                 Assert.True(Apoio.Campo<DevExpress.XtraEditors.TextEdit>(f, "edNome").ReadOnly);
-                Assert.True(Botao(f, "Editar").Enabled);
+                Assert.True(Apoio.Botao(f, "Editar").Enabled);
                 Assert.Equal("Ana", DoBanco("ana").txNome);
                 Assert.Equal(Md5("s3nha"), DoBanco("ana").txSenha);
 
@@ -177,7 +174,7 @@ namespace WelsaTra.Tests
                 Clicar(f, "Cancelar");
                 Assert.Equal("NULO", f.Estado);
                 Assert.Equal("", Texto(f, "edNome"));
-                Assert.False(Botao(f, "Editar").Enabled);
+                Assert.False(Apoio.Botao(f, "Editar").Enabled);
                 Assert.Single(new UsuarioDAO().Listar("", "txLogin"));
             }
         }
