@@ -177,13 +177,15 @@ namespace WelsaTra
         {
             try
             {
-                Process p = new Process();
-                ProcessStartInfo psi = new ProcessStartInfo();
-                psi.WindowStyle = ProcessWindowStyle.Hidden;
-                psi.FileName = FileName;
-                psi.Arguments = Arguments;
-                p.StartInfo = psi;
-                p.Start();
+                using (Process p = new Process())
+                {
+                    ProcessStartInfo psi = new ProcessStartInfo();
+                    psi.WindowStyle = ProcessWindowStyle.Hidden;
+                    psi.FileName = FileName;
+                    psi.Arguments = Arguments;
+                    p.StartInfo = psi;
+                    p.Start();
+                }
             }
             catch { return false; }
             return true;
@@ -199,7 +201,7 @@ namespace WelsaTra
                 }
                 using (FileStream fs = File.Create(_path))
                 {
-                    String str = Base64Encode(_value);
+                    String str = Base64Encode(_value) ?? "";
                     byte[] info = new UTF8Encoding(true).GetBytes(str);
                     fs.Write(info, 0, info.Length);
                 }
@@ -286,13 +288,10 @@ namespace WelsaTra
 
             string[] palavras = nome.Split(' ');
             string _retorno = null;
-            string texto = words[0];
-            foreach (string t in palavras)
+            // Every word after the first, even one that repeats the first.
+            for (int i = 1; i < palavras.Length; i++)
             {
-                if (texto != t)
-                {
-                    _retorno += t + " ";
-                }
+                _retorno += palavras[i] + " ";
             }
 
             return _retorno.TrimEnd();

@@ -194,20 +194,24 @@ namespace WelsaTra
                 {
                     string localPathDB = "C:\\WelsaTra\\data\\datakp.mdf";
 
-                    SqlConnection Conn = new SqlConnection();
-                    Conn.ConnectionString = Variaveis.StringConnection;
-                    Conn.Open();
+                    using (SqlConnection Conn = new SqlConnection())
+                    {
+                        Conn.ConnectionString = Variaveis.StringConnection;
+                        Conn.Open();
 
-                    // The database is named by its file path in double quotes. Only the
-                    // destination goes in as a parameter. The file name is always datakp.bak, so
-                    // repeated backups to one folder target the same file, and SQL Server appends
-                    // a new backup set to it by default.
-                    string BackUpSql = @"BACKUP DATABASE """ + localPathDB + @""" TO DISK=@disk";
-                    SqlCommand Command1 = new SqlCommand(BackUpSql, Conn);
-                    Command1.Parameters.AddWithValue("@disk", Path.Combine(fb.SelectedPath, "datakp.bak"));
-                    Command1.ExecuteNonQuery();
+                        // The database is named by its file path in double quotes. Only the
+                        // destination goes in as a parameter. The file name is always datakp.bak, so
+                        // repeated backups to one folder target the same file, and SQL Server appends
+                        // a new backup set to it by default.
+                        string BackUpSql = @"BACKUP DATABASE """ + localPathDB + @""" TO DISK=@disk";
+                        using (SqlCommand Command1 = new SqlCommand(BackUpSql, Conn))
+                        {
+                            Command1.Parameters.AddWithValue("@disk", Path.Combine(fb.SelectedPath, "datakp.bak"));
+                            Command1.ExecuteNonQuery();
+                        }
 
-                    Conn.Close();
+                        Conn.Close();
+                    }
                     MessageBox.Show("Backup efetuado com sucesso em: " + Path.Combine(fb.SelectedPath, "datakp.bak") + "", "Confirmation");
                 }
             }

@@ -42,10 +42,12 @@ namespace WelsaTra
                         var sql = @"select cdUsuario, txNome, txSobrenome, txClinica, txCRM from usuario " +
                                 "where txLogin = @txLogin and txSenha = @txSenha";
                         var parametros = new { txLogin = edLogin.Text, txSenha = Util.RetonarHash(md5Hash, edSenha.Text) };
+                        md5Hash.Dispose();
 
                         try
                         {
                             cn = new SqlConnection(Variaveis.StringConnection);
+                            cn.Open();
                         }
                         catch
                         {
@@ -56,7 +58,9 @@ namespace WelsaTra
                             cn = new SqlConnection(Variaveis.StringConnection);
                         }
 
-                        var resultado = cn.QueryFirstOrDefault(sql, parametros);
+                        dynamic resultado;
+                        using (cn)
+                            resultado = cn.QueryFirstOrDefault(sql, parametros);
 
                         if (resultado != null)
                         {

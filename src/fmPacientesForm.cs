@@ -119,11 +119,13 @@ namespace WelsaTra
             {
                 fmPacientesListaExt lista = new fmPacientesListaExt();
                 lista.ShowDialog();
+                lista.Dispose();
             }
             else 
             {
                 fmPacientesLista lista = new fmPacientesLista();
                 lista.ShowDialog();
+                lista.Dispose();
             }
             Atualiza();
 
@@ -207,8 +209,8 @@ namespace WelsaTra
             }
             if (comando)
             {
-                // Fields are locked before the save, so on a failed Add or Edit they stay
-                // read-only while Estado is still INSERT or EDIT.
+                // Fields are locked before the save and unlocked again when Add or Edit fails,
+                // so the user can correct them and save again while Estado is still INSERT or EDIT.
                 SomenteLeitura(true);
                 
                 Model.Paciente paciente = new Model.Paciente()
@@ -239,6 +241,7 @@ namespace WelsaTra
                     if (!pacienteController.Add(paciente))
                     {
                         System.Windows.Forms.MessageBox.Show("Erro adicionando registro, tente novamente!", "Cadastro de Pacientes", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        SomenteLeitura(false);
 
                     }
                     else
@@ -255,6 +258,7 @@ namespace WelsaTra
                     if (!pacienteController.Edit(paciente))
                     {
                         System.Windows.Forms.MessageBox.Show("Erro atualizando registro, tente novamente!", "Cadastro de Pacientes", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        SomenteLeitura(false);
 
                     }
                     else

@@ -107,6 +107,7 @@ namespace WelsaTra
         {
             fmUsuariosLista form = new fmUsuariosLista();
             form.ShowDialog();
+            form.Dispose();
 
             Atualiza();
         }
@@ -194,6 +195,7 @@ namespace WelsaTra
                     if (!dao.Add(us))
                     {
                         MessageBox.Show("Erro adicionando registro, tente novamente!", "Cadastro de Usuários", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        SomenteLeitura(false);
                     }
                     else
                     {
@@ -201,13 +203,13 @@ namespace WelsaTra
                         Estado = "CONSULTA";
                         MessageBox.Show("Registro adicionado com sucesso!", "Cadastro de Usuários", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
-                    Estado = "NULO";
                 }
                 else if (Estado == "EDIT")
                 {
                     if (!dao.Edit(us))
                     {
                         MessageBox.Show("Erro atualizando registro, tente novamente!", "Cadastro de Usuários", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        SomenteLeitura(false);
                     }
                     else
                     {

@@ -17,12 +17,14 @@ namespace WelsaTra.Controller
         {
             try
             {
-                SqlConnection Conn = new SqlConnection(Variaveis.StringConnection);
-                List<ConfigCam> _lst = new List<ConfigCam>();
-                string _query = "select Id, idCamera, idPortaCom from configuracao";
-                _lst = Conn.Query<ConfigCam>(_query).ToList();
+                using (SqlConnection Conn = new SqlConnection(Variaveis.StringConnection))
+                {
+                    List<ConfigCam> _lst = new List<ConfigCam>();
+                    string _query = "select Id, idCamera, idPortaCom from configuracao";
+                    _lst = Conn.Query<ConfigCam>(_query).ToList();
 
-                return _lst.FirstOrDefault();
+                    return _lst.FirstOrDefault();
+                }
             }
             catch (Exception ex)
             {
@@ -36,18 +38,19 @@ namespace WelsaTra.Controller
 
             try
             {
-                SqlConnection Conn = new SqlConnection(Variaveis.StringConnection);
+                using (SqlConnection Conn = new SqlConnection(Variaveis.StringConnection))
+                {
+                    // There is no WHERE clause, so every configuracao row is written. Edit returns
+                    // true only when the table holds exactly one row.
+                    result = Conn.Execute("UPDATE configuracao SET idCamera = @idCamera, idPortaCom = @idPortaCom",
+                                               new
+                                               {
+                                                   @idCamera = _ConfigCam.idCamera,
+                                                   @idPortaCom = _ConfigCam.idPortaCom
+                                               });
+                    return result == 1;
 
-                // There is no WHERE clause, so every configuracao row is written. Edit returns
-                // true only when the table holds exactly one row.
-                result = Conn.Execute("UPDATE configuracao SET idCamera = @idCamera, idPortaCom = @idPortaCom",
-                                           new
-                                           {
-                                               @idCamera = _ConfigCam.idCamera,
-                                               @idPortaCom = _ConfigCam.idPortaCom
-                                           });
-                return result == 1;
-
+                }
             }
             catch (Exception ex)
             {

@@ -14,11 +14,12 @@ namespace WelsaTra.Controller
         {
             try
             {
-                SqlConnection sqlConnection = new SqlConnection(Variaveis.StringConnectionExt);
+                using (SqlConnection sqlConnection = new SqlConnection(Variaveis.StringConnectionExt))
+                {
+                    string SQL = "SELECT Name,PCod,Address,EMail,District,City,Zip,State,BirthDate,Sex,Clini_01_CPF from Clini_01 where " + campo + " like @filtro";
 
-                string SQL = "SELECT Name,PCod,Address,EMail,District,City,Zip,State,BirthDate,Sex,Clini_01_CPF from Clini_01 where " + campo + " like @filtro";
-
-                return sqlConnection.Query<PacienteExt>(SQL, new { filtro = "%" + filtro + "%" }).ToList();
+                    return sqlConnection.Query<PacienteExt>(SQL, new { filtro = "%" + filtro + "%" }).ToList();
+                }
             }
             catch (Exception e)
             {
@@ -29,11 +30,12 @@ namespace WelsaTra.Controller
         {
             try
             {
-                SqlConnection sqlConnection = new SqlConnection(Variaveis.StringConnectionExt);
+                using (SqlConnection sqlConnection = new SqlConnection(Variaveis.StringConnectionExt))
+                {
+                    string SQL = "SELECT Name,PCod,Address,EMail,District,City,Zip,State,BirthDate,Sex,Clini_01_CPF from Clini_01 where PCod = @codigo";
 
-                string SQL = "SELECT Name,PCod,Address,EMail,District,City,Zip,State,BirthDate,Sex,Clini_01_CPF from Clini_01 where PCod = @codigo";
-
-                return sqlConnection.Query<PacienteExt>(SQL, new { codigo }).FirstOrDefault();
+                    return sqlConnection.Query<PacienteExt>(SQL, new { codigo }).FirstOrDefault();
+                }
             }
             catch (Exception e)
             {

@@ -56,8 +56,8 @@ namespace WelsaTra.Controller
 
                 SqlConnection sqlConnection = new SqlConnection(Variaveis.StringConnection);
 
-                rowsAffected = sqlConnection.Execute("INSERT INTO usuario(txClinica, txNome, txSobrenome, txLogin, txSenha, txTelefone, txCelular, txCRM, txLogradouro, txCEP, txCidade, txBairro, txEstado, txPais, txEmail) VALUES " +
-                                                        "(@txClinica, @txNome, @txSobrenome, @txLogin, @txSenha, @txTelefone, @txCelular, @txCRM, @txLogradouro, @txCEP, @txCidade, @txBairro, @txEstado, @txPais, @txEmail)",
+                int cdUsuario = sqlConnection.ExecuteScalar<int>("INSERT INTO usuario(txClinica, txNome, txSobrenome, txLogin, txSenha, txTelefone, txCelular, txCRM, txLogradouro, txCEP, txCidade, txBairro, txEstado, txPais, txEmail) VALUES " +
+                                                        "(@txClinica, @txNome, @txSobrenome, @txLogin, @txSenha, @txTelefone, @txCelular, @txCRM, @txLogradouro, @txCEP, @txCidade, @txBairro, @txEstado, @txPais, @txEmail); SELECT CAST(SCOPE_IDENTITY() as int)",
                     new
                     {
                         Usuario.txClinica,
@@ -76,6 +76,9 @@ namespace WelsaTra.Controller
                         Usuario.txPais,
                         Usuario.txEmail,
                     });
+                rowsAffected = cdUsuario > 0 ? 1 : 0;
+                // The new user becomes the one shown, as Edit writes the user in Variaveis.IdUsuario.
+                if (rowsAffected == 1) Variaveis.IdUsuario = cdUsuario.ToString();
 
                 return rowsAffected == 1;
             }

@@ -196,6 +196,17 @@ namespace WelsaTra.Tests
                 Assert.Equal("INSERT", f.Estado);
                 Assert.False(Travado(f));
                 Assert.Empty(Todos());
+
+                // a patient removed meanwhile is not saved, and the fields stay open to save again
+                Clicar(f, "Cancelar");
+                Cadastrar("Ana", "Souza", "111");
+                Localizar(f, "ana", out _);
+                Clicar(f, "Editar");
+                using (var cn = Conexao(Variaveis.StringConnection))
+                    cn.Execute("delete from pacientes");
+                Assert.Contains("Erro atualizando registro, tente novamente!", Clicar(f, "Salvar"));
+                Assert.Equal("EDIT", f.Estado);
+                Assert.False(Travado(f));
             }
         }
 
@@ -231,7 +242,7 @@ namespace WelsaTra.Tests
         public void ImportarDeNovoAtualizaACopiaSemTocarEmOutroPaciente()
         {
             string home = Apoio.NovoBanco();
-            CriarClini01(home, "(501, 'Helena Costa', NULL, NULL, NULL, 'Olinda', NULL, 'PE', NULL, NULL, '444')");
+            CriarClini01(home, "(501, 'Helena Costa Helena', NULL, NULL, NULL, 'Olinda', NULL, 'PE', NULL, NULL, '444')");
             new ProgramExtDAO().Edit(new ProgramExt { Ativo = true, StringConexao = "{ webapi: { active: false }, database: { active: true, connectionstring: \"Initial Catalog=Clini_01\" } }" });
             try
             {
@@ -255,7 +266,8 @@ namespace WelsaTra.Tests
                 }
                 List<Paciente> todos = Todos();
                 Assert.Equal(2, todos.Count);
-                Assert.Equal(("Helena", "Costa", "Recife", "501"), (todos[0].txNome, todos[0].txSobrenome, todos[0].txCidade, todos[0].cdpacientex));
+                // the first name said again at the end stays in the surname
+                Assert.Equal(("Helena", "Costa Helena", "Recife", "501"), (todos[0].txNome, todos[0].txSobrenome, todos[0].txCidade, todos[0].cdpacientex));
                 Assert.Equal(("Carla", "Dias"), (todos[1].txNome, todos[1].txSobrenome));
             }
             finally

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Common;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Windows.Forms;
+using Dapper;
 using DevExpress.XtraGrid.Views.Grid;
 using WelsaTra.Controller;
 using WelsaTra.Model;
@@ -96,6 +98,7 @@ namespace WelsaTra.Tests
             using (var f = Abrir())
             {
                 Assert.False(Apoio.Botao(f, "Salvar").Enabled);
+                Localizar(f, "ana");
                 Clicar(f, "Incluir");
                 Assert.Equal("", Texto(f, "edNome"));
                 Assert.Equal("INSERT", f.Estado);
@@ -108,6 +111,10 @@ namespace WelsaTra.Tests
                 Preencher(f, "edEmail", "carla@x.com");
                 Assert.Contains("Registro adicionado com sucesso!", Clicar(f, "Salvar"));
                 Assert.True(Apoio.Campo<DevExpress.XtraEditors.TextEdit>(f, "edNome").ReadOnly);
+                // the new user, not the one found before, is shown and can be edited
+                Assert.Equal("CONSULTA", f.Estado);
+                Assert.Equal("carla", Texto(f, "edLogin"));
+                Assert.True(Apoio.Botao(f, "Editar").Enabled);
             }
             Usuario u = DoBanco("carla");
             Assert.Equal(Md5("segredo"), u.txSenha);
@@ -200,6 +207,17 @@ namespace WelsaTra.Tests
                 Assert.Equal("INSERT", f.Estado);
                 Assert.False(Apoio.Campo<DevExpress.XtraEditors.TextEdit>(f, "edNome").ReadOnly);
                 Assert.Empty(new UsuarioDAO().Listar("", "txLogin"));
+
+                // a user removed meanwhile is not saved, and the fields stay open to save again
+                Clicar(f, "Cancelar");
+                Cadastrar("ana", "Ana");
+                Localizar(f, "ana");
+                Clicar(f, "Editar");
+                using (var cn = (DbConnection)Activator.CreateInstance(typeof(Variaveis).Assembly.GetType("System.Data.SqlClient.SqlConnection"), Variaveis.StringConnection))
+                    cn.Execute("delete from usuario");
+                Assert.Contains("Erro atualizando registro, tente novamente!", Clicar(f, "Salvar"));
+                Assert.Equal("EDIT", f.Estado);
+                Assert.False(Apoio.Campo<DevExpress.XtraEditors.TextEdit>(f, "edNome").ReadOnly);
             }
         }
     }
