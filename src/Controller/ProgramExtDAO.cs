@@ -13,11 +13,12 @@ namespace WelsaTra.Controller
         {
             try
             {
-                SqlConnection sqlConnection = new SqlConnection(Variaveis.StringConnection);
+                using (SqlConnection sqlConnection = new SqlConnection(Variaveis.StringConnection))
+                {
+                    string SQL = "select StringConexao, Ativo from prog_externo";
 
-                string SQL = "select StringConexao, Ativo from prog_externo";
-
-                return sqlConnection.Query<ProgramExt>(SQL).FirstOrDefault();
+                    return sqlConnection.Query<ProgramExt>(SQL).FirstOrDefault();
+                }
             }
             catch (Exception e)
             {
@@ -29,26 +30,27 @@ namespace WelsaTra.Controller
             int rowsAffected = 0;
             try
             {
-                SqlConnection sqlConnection = new SqlConnection(Variaveis.StringConnection);
+                using (SqlConnection sqlConnection = new SqlConnection(Variaveis.StringConnection))
+                {
+                    rowsAffected = sqlConnection.Execute("UPDATE prog_externo SET StringConexao = @StringConexao, Ativo = @Ativo",
+                        new
+                        {
+                            _ProgramExt.StringConexao,
+                            _ProgramExt.Ativo
+                        });
 
-                rowsAffected = sqlConnection.Execute("UPDATE prog_externo SET StringConexao = @StringConexao, Ativo = @Ativo",
-                    new
+                    if (_ProgramExt.Ativo)
                     {
-                        _ProgramExt.StringConexao,
-                        _ProgramExt.Ativo
-                    });
+                        Util.ProgramaWebApi(_ProgramExt.StringConexao);
+                    }
+                    else
+                    {
+                        Variaveis.ProgramExt = false;
+                        Variaveis.ProgramWebApi = false;
+                    }
 
-                if (_ProgramExt.Ativo)
-                {
-                    Util.ProgramaWebApi(_ProgramExt.StringConexao);
+                    return rowsAffected == 1;
                 }
-                else
-                {
-                    Variaveis.ProgramExt = false;
-                    Variaveis.ProgramWebApi = false;
-                }
-
-                return rowsAffected == 1;
             }
             catch (Exception e)
             {

@@ -13,12 +13,13 @@ namespace WelsaTra.Controller
         {
             try
             {
-                SqlConnection sqlConnection = new SqlConnection(Variaveis.StringConnection);
+                using (SqlConnection sqlConnection = new SqlConnection(Variaveis.StringConnection))
+                {
+                    string SQL = "select txDescricao, objCamera from imagens where cdExame = @id and snLaudo = 1 order by cdFoto";
 
-                string SQL = "select txDescricao, objCamera from imagens where cdExame = @id and snLaudo = 1 order by cdFoto";
+                    return sqlConnection.Query<rpImagens>(SQL, new { id }).ToList();
 
-                return sqlConnection.Query<rpImagens>(SQL, new { id }).ToList();
-
+                }
             }
             catch (Exception e)
             {
@@ -29,12 +30,13 @@ namespace WelsaTra.Controller
         {
             try
             {
-                SqlConnection sqlConnection = new SqlConnection(Variaveis.StringConnection);
+                using (SqlConnection sqlConnection = new SqlConnection(Variaveis.StringConnection))
+                {
+                    string SQL = "select txExame,txPaciente,txNascimento,txLogradouro,txTelefone,txCelular,txIdade,dtExame,txSubTitulo,txCRM, txMedicoSolicitante,txMenstruacao,txLivre,txVulva,txVagina,txColo,txEndocervice,txEctocervice,txSchiller,txConduta,txObs from laudos where cdExame = @id";
 
-                string SQL = "select txExame,txPaciente,txNascimento,txLogradouro,txTelefone,txCelular,txIdade,dtExame,txSubTitulo,txCRM, txMedicoSolicitante,txMenstruacao,txLivre,txVulva,txVagina,txColo,txEndocervice,txEctocervice,txSchiller,txConduta,txObs from laudos where cdExame = @id";
+                    return sqlConnection.Query<rpColpo>(SQL, new { id }).FirstOrDefault();
 
-                return sqlConnection.Query<rpColpo>(SQL, new { id }).FirstOrDefault();
-
+                }
             }
             catch (Exception e)
             {
@@ -45,12 +47,13 @@ namespace WelsaTra.Controller
         {
             try
             {
-                SqlConnection sqlConnection = new SqlConnection(Variaveis.StringConnection);
+                using (SqlConnection sqlConnection = new SqlConnection(Variaveis.StringConnection))
+                {
+                    string SQL = "select txExame,txPaciente,txNascimento,txLogradouro,txTelefone,txCelular,txIdade,dtExame,txSubTitulo,txCRM, txMedicoSolicitante,txMenstruacao,txLivre,txVulva,txTesteCollins,txObs from laudos where cdExame = @id";
 
-                string SQL = "select txExame,txPaciente,txNascimento,txLogradouro,txTelefone,txCelular,txIdade,dtExame,txSubTitulo,txCRM, txMedicoSolicitante,txMenstruacao,txLivre,txVulva,txTesteCollins,txObs from laudos where cdExame = @id";
+                    return sqlConnection.Query<rpVulvo>(SQL, new { id }).FirstOrDefault();
 
-                return sqlConnection.Query<rpVulvo>(SQL, new { id }).FirstOrDefault();
-
+                }
             }
             catch (Exception e)
             {
@@ -61,12 +64,13 @@ namespace WelsaTra.Controller
         {
             try
             {
-                SqlConnection sqlConnection = new SqlConnection(Variaveis.StringConnection);
+                using (SqlConnection sqlConnection = new SqlConnection(Variaveis.StringConnection))
+                {
+                    string SQL = "select txExame,txPaciente,txNascimento,txLogradouro,txTelefone,txCelular,txIdade,dtExame,txSubTitulo,txCRM, txMedicoSolicitante,txLivre,txUretraDistal,txGlande,txSulcoBalanoPrepucial,txPrepucioDistal,txCorpoPenis, txBolsaTesticular,txTesteAzulToluidina,txConduta,txObs from laudos where cdExame = @id";
 
-                string SQL = "select txExame,txPaciente,txNascimento,txLogradouro,txTelefone,txCelular,txIdade,dtExame,txSubTitulo,txCRM, txMedicoSolicitante,txLivre,txUretraDistal,txGlande,txSulcoBalanoPrepucial,txPrepucioDistal,txCorpoPenis, txBolsaTesticular,txTesteAzulToluidina,txConduta,txObs from laudos where cdExame = @id";
+                    return sqlConnection.Query<rpPenis>(SQL, new { id }).FirstOrDefault();
 
-                return sqlConnection.Query<rpPenis>(SQL, new { id }).FirstOrDefault();
-
+                }
             }
             catch (Exception e)
             {
@@ -77,12 +81,13 @@ namespace WelsaTra.Controller
         {
             try
             {
-                SqlConnection sqlConnection = new SqlConnection(Variaveis.StringConnection);
+                using (SqlConnection sqlConnection = new SqlConnection(Variaveis.StringConnection))
+                {
+                    string SQL = "select txExame,txPaciente,txNascimento,txLogradouro,txTelefone,txCelular,txIdade,dtExame,txSubTitulo,txCRM, txMedicoSolicitante,txLivre,txIndicacoes,txMargemAnal,txCanalAnal,txConclusao,txObs,txSexo from laudos where cdExame = @id";
 
-                string SQL = "select txExame,txPaciente,txNascimento,txLogradouro,txTelefone,txCelular,txIdade,dtExame,txSubTitulo,txCRM, txMedicoSolicitante,txLivre,txIndicacoes,txMargemAnal,txCanalAnal,txConclusao,txObs,txSexo from laudos where cdExame = @id";
+                    return sqlConnection.Query<rpAnus>(SQL, new { id }).FirstOrDefault();
 
-                return sqlConnection.Query<rpAnus>(SQL, new { id }).FirstOrDefault();
-
+                }
             }
             catch (Exception e)
             {
