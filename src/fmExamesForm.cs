@@ -475,6 +475,8 @@ namespace WelsaTra
             }
             catch
             {
+                if (splManager.IsSplashFormVisible)
+                    splManager.CloseWaitForm();
                 MessageBox.Show("Erro excluindo registro, tente novamente!", "Cadastro de Exames", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 

@@ -52,12 +52,12 @@ namespace WelsaTra.Tests
                 return true;
             });
 
-        // "Excluir Exame", answering the confirmation with resposta.
-        static List<string> Excluir(fmExamesForm f, DialogResult resposta) =>
+        // "Excluir Exame", answering the confirmation with resposta (and the next box with depois).
+        static List<string> Excluir(fmExamesForm f, DialogResult resposta, Func<Form, bool> depois = null) =>
             Apoio.Modais(() => Apoio.Botao(f, "bp_Exame", "Excluir Exame").PerformClick(), d =>
             {
                 Button b = d.Controls.OfType<Button>().FirstOrDefault(x => x.Text.Replace("&", "") == resposta.ToString());
-                if (b == null) return false;
+                if (b == null) return depois != null && depois(d);
                 b.PerformClick();
                 return true;
             });
@@ -133,6 +133,19 @@ namespace WelsaTra.Tests
                 Assert.NotNull(new ExameDAO().Get(cd.ToString()));
                 Assert.NotNull(new LaudoDAO().Get(cd.ToString()));
                 Assert.Equal("COM EXAME", f.Estado);
+
+                // the database lost while deleting: the error is said with the wait window gone
+                string banco = Variaveis.StringConnection;
+                Variaveis.StringConnection = "Initial Catalog=Perdido";
+                bool aguarde = true;
+                Assert.Contains("Erro excluindo registro, tente novamente!", Excluir(f, DialogResult.Yes, d =>
+                {
+                    aguarde = Application.OpenForms.Cast<Form>().Any(o => o is fmAguarde && o.Visible);
+                    Variaveis.StringConnection = banco;
+                    return false;
+                }));
+                Assert.False(aguarde);
+                Assert.NotNull(new ExameDAO().Get(cd.ToString()));
             }
         }
     }

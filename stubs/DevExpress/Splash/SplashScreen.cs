@@ -1,7 +1,8 @@
 // Stand-in for DevExpress.XtraSplashScreen.SplashScreenManager and DevExpress.XtraWaitForm.WaitForm
 // (not available here): ShowWaitForm shows a new instance of the wait form type without blocking
 // (Form.Show), CloseWaitForm hides and disposes it, as Mono ignores Close for a form shown while a
-// modal form is active (nothing happens when none is shown). WaitForm is a plain Form.
+// modal form is active (nothing happens when none is shown); IsSplashFormVisible says whether
+// one is. WaitForm is a plain Form.
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -31,6 +32,8 @@ namespace DevExpress.XtraSplashScreen
         }
 
         public int ClosingDelay { get; set; }
+
+        public bool IsSplashFormVisible { get { return waitForm != null; } }
 
         public void ShowWaitForm()
         {
