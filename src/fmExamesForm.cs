@@ -200,7 +200,8 @@ namespace WelsaTra
             {
                 _paciente = new PacienteDAO().Get(Variaveis.IdPaciente, false);
                 // The label and PacienteDataNascimento are left unchanged if the patient record is
-                // not found, but the exam list is still reloaded.
+                // not found, but the exam list is still reloaded and Estado becomes "SEM PACIENTE",
+                // so no exam is made for a patient that is not there.
                 if (_paciente != null)
                 {
                     string espacos = "         ";
@@ -209,10 +210,12 @@ namespace WelsaTra
                     PacienteDataNascimento = _paciente.dtNascimento.ToShortDateString();
                 }
                 List<Exame> pacientes = new List<Exame>();
-                // The grid is filled from ExameDAO().Listar(), and Estado is derived only from how
-                // many rows come back: zero gives "SEM EXAME", anything else gives "COM EXAME".
+                // The grid is filled from ExameDAO().Listar(), and Estado is derived from how many
+                // rows come back: zero gives "SEM EXAME", anything else gives "COM EXAME".
                 pacientes = new ExameDAO().Listar();
-                if (pacientes.Count == 0)
+                if (_paciente == null)
+                    Estado = "SEM PACIENTE";
+                else if (pacientes.Count == 0)
                     Estado = "SEM EXAME";
                 else
                     Estado = "COM EXAME";

@@ -147,6 +147,14 @@ namespace WelsaTra.Tests
                 Assert.False(aguarde);
                 Assert.NotNull(new ExameDAO().Get(cd.ToString()));
             }
+            // a chosen patient whose record is gone: no exam can be made for it
+            Variaveis.IdPaciente = (paciente + 1).ToString();
+            using (var f = new fmExamesForm())
+            {
+                Apoio.Mostrar(f);
+                Assert.Equal("SEM PACIENTE", f.Estado);
+                Assert.False(Habilitado(f, "Novo Exame"));
+            }
         }
     }
 }
