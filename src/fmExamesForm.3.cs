@@ -157,7 +157,6 @@ namespace WelsaTra
 
         private void timerCam_Tick(object sender, EventArgs e)    //Atualiza imagem ao vivo
         {
-            MessageBox.Show("oi");
             AtualizaImagens();
         }
 
