@@ -107,7 +107,7 @@ namespace WelsaTra
                 EstadoLaudo = "CONSULTA";                                
                 splManager.CloseWaitForm();
                 // Runs after the reload, when the row handles have been rebuilt.
-                gridView1.FocusedRowHandle = gridView1.GetVisibleRowHandle(i);
+                gridView1.FocusedRowHandle = i;
 
                 MessageBox.Show("Registro atualizado com sucesso!", "Laudo Exame", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
