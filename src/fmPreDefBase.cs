@@ -61,7 +61,7 @@ namespace WelsaTra
         {
             SplashManager.ShowWaitForm();
             gvPreDef.PostEditor();
-            gvPreDefSub.PostEditor();
+            gridControl3.FocusedView.PostEditor();
             foreach (Tipo tipo in _tipos)
                 tipo.Campo(GetPreDef(tipo.Lista));
             SplashManager.CloseWaitForm();

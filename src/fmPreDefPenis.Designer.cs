@@ -68,7 +68,7 @@ namespace WelsaTra
         {
             SplashManager.ShowWaitForm();
             gvPreDef.PostEditor();
-            gvPreDefSub.PostEditor();
+            gridControl3.FocusedView.PostEditor();
             Variaveis.txUretraDistal = GetPreDef(_uretradistal);
             Variaveis.txGlande = GetPreDef(_glande);
             Variaveis.txSulcoBalanoPrepucial = GetPreDef(_sulcobalanoprepucial);

@@ -37,6 +37,7 @@ namespace DevExpress.XtraGrid
         public const int InvalidRowHandle = int.MinValue;
 
         private BaseView mainView;
+        private BaseView focusedView;
         private object dataSource;
         private Panel painelDetalhe;
 
@@ -48,6 +49,9 @@ namespace DevExpress.XtraGrid
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public ViewCollection ViewCollection { get; } = new ViewCollection();
         public DevExpress.XtraEditors.Repository.PersistentRepository ExternalRepository { get; set; }
+
+        // The view whose grid was entered last: the main view or the detail view under it.
+        public BaseView FocusedView { get { return focusedView ?? mainView; } }
 
         public BaseView MainView
         {
@@ -62,6 +66,7 @@ namespace DevExpress.XtraGrid
                     nova.Grade.Dock = DockStyle.Fill;
                     Controls.Add(nova.Grade);
                     nova.Grade.BringToFront();
+                    nova.Grade.Enter += (s, e) => focusedView = nova;
                 }
                 Vincular();
             }
@@ -134,6 +139,7 @@ namespace DevExpress.XtraGrid
             titulo.BackColor = Color.Gainsboro;
             titulo.TextAlign = ContentAlignment.MiddleLeft;
             detalhe.Grade.Dock = DockStyle.Fill;
+            detalhe.Grade.Enter += (s, e) => focusedView = detalhe;
             painelDetalhe.Controls.Add(detalhe.Grade);
             painelDetalhe.Controls.Add(titulo);
             detalhe.Grade.BringToFront();

@@ -40,6 +40,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void BeginInit() { }
         public void EndInit() { }
+
+        // Commits the cell being edited; views that edit nothing have nothing to commit.
+        public virtual void PostEditor() { }
     }
 }
 
@@ -160,7 +163,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         // Commits the cell being edited into its object.
-        public void PostEditor()
+        public override void PostEditor()
         {
             if (Grade.CurrentCell == null) return;
             Grade.CommitEdit(DataGridViewDataErrorContexts.Commit);
