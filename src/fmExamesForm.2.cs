@@ -436,9 +436,10 @@ namespace WelsaTra
                             try
                             {
                                 // A fresh CameraDevice is built from the moniker and name, then
-                                // started and stopped only to probe the device. The capture window
-                                // receives the CamInfo, not this instance.
-                                CameraDevice Camera0 = new CameraDevice(new CameraDeviceInfo(CamInfo.MonikerString, CamInfo.Name));
+                                // started and stopped only to probe the device, and released even
+                                // when the probe throws. The capture window receives the CamInfo,
+                                // not this instance.
+                                using CameraDevice Camera0 = new CameraDevice(new CameraDeviceInfo(CamInfo.MonikerString, CamInfo.Name));
                                 Camera0.Start();
                                 Imagem = Camera0.TakeSnapshot();
                                 Camera0.Stop();
@@ -460,7 +461,7 @@ namespace WelsaTra
                             System.Drawing.Image Imagem;
                             try
                             {
-                                CameraDevice Camera0 = new CameraDevice(new CameraDeviceInfo(CamInfo.MonikerString, CamInfo.Name));
+                                using CameraDevice Camera0 = new CameraDevice(new CameraDeviceInfo(CamInfo.MonikerString, CamInfo.Name));
                                 Camera0.Start();
                                 Imagem = Camera0.TakeSnapshot();
                                 Camera0.Stop();
@@ -482,7 +483,7 @@ namespace WelsaTra
                             System.Drawing.Image Imagem;
                             try
                             {
-                                CameraDevice Camera0 = new CameraDevice(new CameraDeviceInfo(CamInfo.MonikerString, CamInfo.Name));
+                                using CameraDevice Camera0 = new CameraDevice(new CameraDeviceInfo(CamInfo.MonikerString, CamInfo.Name));
                                 Camera0.Start();
                                 Imagem = Camera0.TakeSnapshot();
                                 Camera0.Stop();
