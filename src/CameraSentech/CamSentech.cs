@@ -36,8 +36,11 @@ namespace WelsaTra.CameraSentech
                         StCamSWareCS.ColpoCamSentech frmSampleColpo = new StCamSWareCS.ColpoCamSentech(camera, m_cdFoto, m_cdExame, m_cdPaciente, m_cdUsuario);
                         frmSampleColpo.ShowDialog();
                         reConnect = frmSampleColpo.Disconnected;
+                        frmSampleColpo.Dispose();
                     }
                 }
+                else
+                    frmSelect.Dispose();
 
             } while (reConnect);
         }
