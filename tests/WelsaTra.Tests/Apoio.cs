@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Common;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -36,6 +37,10 @@ namespace WelsaTra.Tests
             }
             Application.DoEvents();
         }
+
+        // A connection of the program's SQL Server stand-in, which the tests reach only by name.
+        public static DbConnection Conexao(string texto) =>
+            (DbConnection)Activator.CreateInstance(typeof(Variaveis).Assembly.GetType("System.Data.SqlClient.SqlConnection"), texto);
 
         public static T Campo<T>(object o, string nome)
         {

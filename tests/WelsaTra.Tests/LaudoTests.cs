@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Common;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -81,9 +80,6 @@ namespace WelsaTra.Tests
 
         static MemoEdit Campo(fmExamesForm f, string achado) => Apoio.Campo<MemoEdit>(f, "me" + achado);
 
-        static DbConnection Conexao() =>
-            (DbConnection)Activator.CreateInstance(typeof(Variaveis).Assembly.GetType("System.Data.SqlClient.SqlConnection"), Variaveis.StringConnection);
-
         [Fact]
         public void AbasDoLaudoSeguemOTipoDoExame()
         {
@@ -152,7 +148,7 @@ namespace WelsaTra.Tests
             Preparar();
             var inicio = new Dictionary<string, int> { ["C"] = 1, ["P"] = 9, ["V"] = 18, ["A"] = 21 };
             var janela = new Dictionary<string, Type> { ["C"] = typeof(fmPreDefColpo), ["P"] = typeof(fmPreDefPenis), ["V"] = typeof(fmPreDefVulvo), ["A"] = typeof(fmPreDefAnus) };
-            using (var cn = Conexao())
+            using (var cn = Apoio.Conexao(Variaveis.StringConnection))
                 for (int t = 1; t <= 25; t++)
                 {
                     cn.Execute("insert into def_laudo(cdTipo, txDefinicao, snsub) values (@t, @d, @s)", new { t, d = "d" + t, s = t % 2 == 1 });

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Common;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -57,12 +56,9 @@ namespace WelsaTra.Tests
             return new PacienteDAO().Get(Variaveis.IdPaciente, false);
         }
 
-        static DbConnection Conexao(string texto) =>
-            (DbConnection)Activator.CreateInstance(typeof(Variaveis).Assembly.GetType("System.Data.SqlClient.SqlConnection"), texto);
-
         static List<Paciente> Todos()
         {
-            using (var cn = Conexao(Variaveis.StringConnection))
+            using (var cn = Apoio.Conexao(Variaveis.StringConnection))
                 return cn.Query<Paciente>("select * from pacientes order by cdPaciente").ToList();
         }
 
@@ -202,7 +198,7 @@ namespace WelsaTra.Tests
                 Cadastrar("Ana", "Souza", "111");
                 Localizar(f, "ana", out _);
                 Clicar(f, "Editar");
-                using (var cn = Conexao(Variaveis.StringConnection))
+                using (var cn = Apoio.Conexao(Variaveis.StringConnection))
                     cn.Execute("delete from pacientes");
                 Assert.Contains("Erro atualizando registro, tente novamente!", Clicar(f, "Salvar"));
                 Assert.Equal("EDIT", f.Estado);
@@ -259,7 +255,7 @@ namespace WelsaTra.Tests
                     Preencher(f, "edNome", "Carla");
                     Preencher(f, "edSobrenome", "Dias");
                     Clicar(f, "Salvar");
-                    using (var cn = Conexao("Initial Catalog=Clini_01"))
+                    using (var cn = Apoio.Conexao("Initial Catalog=Clini_01"))
                         cn.Execute("update Clini_01 set City = 'Recife'");
                     Localizar(f, "Helena", out _);
                     Assert.Equal("Helena", Texto(f, "edNome"));
@@ -282,7 +278,7 @@ namespace WelsaTra.Tests
             Directory.CreateDirectory(Path.Combine(home, "data"));
             File.WriteAllBytes(Path.Combine(home, "data", "Clini_01.mdf"), new byte[0]);
             string sql = File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(PacientesTests).Assembly.Location), "data", "clini01.sql"));
-            using (var cn = Conexao("Initial Catalog=Clini_01"))
+            using (var cn = Apoio.Conexao("Initial Catalog=Clini_01"))
             {
                 cn.Open();
                 using (var cmd = cn.CreateCommand())

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Common;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Windows.Forms;
@@ -213,7 +212,7 @@ namespace WelsaTra.Tests
                 Cadastrar("ana", "Ana");
                 Localizar(f, "ana");
                 Clicar(f, "Editar");
-                using (var cn = (DbConnection)Activator.CreateInstance(typeof(Variaveis).Assembly.GetType("System.Data.SqlClient.SqlConnection"), Variaveis.StringConnection))
+                using (var cn = Apoio.Conexao(Variaveis.StringConnection))
                     cn.Execute("delete from usuario");
                 Assert.Contains("Erro atualizando registro, tente novamente!", Clicar(f, "Salvar"));
                 Assert.Equal("EDIT", f.Estado);
