@@ -15,7 +15,7 @@ namespace WelsaTra
     /// </summary>
     public partial class fmConfigCam : DevExpress.XtraEditors.XtraForm
     {
-        // Os valores que NovaImagem (fmExamesForm.2.cs) compara.
+        // Os valores que NovaImagem (fmExamesForm.ImagensLaudo.cs) compara.
         private static readonly string[] Cameras = { "ELTATEC300", "ELTATEC210O", "ELTATEC210B", "ELTATEC210" };
         // O mesmo arquivo que NovaImagem lê para ELTATEC300 e ELTATEC210O.
         private static readonly string ArquivoCamera = Path.Combine(@"C:\WelsaTra\data\", "c06a1346-53e5-41da-9cfb-67e93aa5c605.config");
