@@ -19,27 +19,27 @@ namespace WelsaTra
             {
                 try
                 {
-                    var timeline = JsonConvert.DeserializeObject(Valor);
+                    dynamic config = JsonConvert.DeserializeObject(Valor);
 
-                    bool.TryParse(((dynamic)timeline).webapi.active.ToString(), out bool prog1);
-                    bool.TryParse(((dynamic)timeline).database.active.ToString(), out bool prog2);
+                    bool.TryParse(config.webapi.active.ToString(), out bool webApiAtivo);
+                    bool.TryParse(config.database.active.ToString(), out bool bancoExtAtivo);
 
-                    if (prog1)
+                    if (webApiAtivo)
                     {
                         Variaveis.ProgramWebApi = true;
-                        Variaveis.WebApi_Url = ((dynamic)timeline).webapi.url;
-                        Variaveis.WebApi_User = ((dynamic)timeline).webapi.user;
-                        Variaveis.WebApi_Pass = ((dynamic)timeline).webapi.pass;
+                        Variaveis.WebApi_Url = config.webapi.url;
+                        Variaveis.WebApi_User = config.webapi.user;
+                        Variaveis.WebApi_Pass = config.webapi.pass;
                     }
                     else
                     {
                         Variaveis.ProgramWebApi = false;
                     }
 
-                    if (prog2)
+                    if (bancoExtAtivo)
                     {
                         Variaveis.ProgramExt = true;
-                        Variaveis.StringConnectionExt = ((dynamic)timeline).database.connectionstring;
+                        Variaveis.StringConnectionExt = config.database.connectionstring;
                     }
                     else
                     {

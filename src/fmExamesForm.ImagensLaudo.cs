@@ -251,8 +251,7 @@ namespace WelsaTra
                 if (gridView2.GetFocusedRowCellValue("cdFoto") != null)
                 {
                     cdFoto = gridView2.GetFocusedRowCellValue("cdFoto").ToString();
-                    Imagem image = new Imagem();
-                    image = new ImagemDAO().getImagem(cdExame, Variaveis.IdPaciente, cdUsuario, cdFoto);
+                    Imagem image = new ImagemDAO().getImagem(cdExame, Variaveis.IdPaciente, cdUsuario, cdFoto);
                     peImagem.EditValue = image.objCamera;
                 }
                 else

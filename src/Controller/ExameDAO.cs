@@ -118,13 +118,11 @@ namespace WelsaTra.Controller
                         // stays.
                         string num = DateTime.Now.ToString("ddHHmmss") + rnd.NextDouble().ToString();
                         string nnum = num.Replace(",", "");
-                        int xresult = cdExame;
-
-                        laudo.cdExame = xresult;
+                        laudo.cdExame = cdExame;
                         // The code is new cdExame, patient code and user code run together, then "."
                         // and nnum. For example, exam 57, patient 12 and user 3 give "57123." followed
                         // by nnum.
-                        laudo.txExame = xresult.ToString() + Exame.cdPaciente.ToString() + Exame.cdUsuario.ToString() + "." + nnum;
+                        laudo.txExame = cdExame.ToString() + Exame.cdPaciente.ToString() + Exame.cdUsuario.ToString() + "." + nnum;
                         // The report is saved only after cdExame is known, so it points at the new
                         // exam.
                         new LaudoDAO().Add(laudo);

@@ -76,45 +76,43 @@ namespace WelsaTra.Controller
             {
                 using (SqlConnection cn = new SqlConnection(Variaveis.StringConnection))
                 {
-                    // The casts fix the parameter types; cdExame must be convertible to int, or
-                    // the cast throws before the query runs and the error is wrapped.
                     linhas = cn.Execute("UPDATE laudos SET txTitulo = @txTitulo, txSubtitulo = @txSubtitulo, txPaciente = @txPaciente, txNascimento = @txNascimento, txLogradouro = @txLogradouro, " +
                                         "txTelefone = @txTelefone, txCelular = @txCelular, txVulva = @txVulva, txColo = @txColo, txEndocervice = @txEndocervice, txEctocervice = @txEctocervice, txSchiller = @txSchiller, txConduta = @txConduta, txObs = @txObs, txLivre = @txLivre, txCRM = @txCRM, txVagina = @txVagina, txMedicoSolicitante = @txMedicoSolicitante, txMenstruacao = @txMenstruacao, txUretraDistal = @txUretraDistal, txGlande = @txGlande, txSulcoBalanoPrepucial = @txSulcoBalanoPrepucial, txPrepucioDistal = @txPrepucioDistal, txCorpoPenis = @txCorpoPenis, txBolsaTesticular = @txBolsaTesticular, txTesteAzulToluidina = @txTesteAzulToluidina, txTesteCollins = @txTesteCollins, txIndicacoes = @txIndicacoes, txMargemAnal = @txMargemAnal, txCanalAnal = @txCanalAnal, txConclusao = @txConclusao, txSexo = @txSexo " +
                                         "WHERE cdExame = @cdExame", new
                     {
-                        txTitulo = (string)Laudo.txTitulo,
-                        txSubtitulo = (string)Laudo.txSubtitulo,
-                        txPaciente = (string)Laudo.txPaciente,
-                        txNascimento = (string)Laudo.txNascimento,
-                        txLogradouro = (string)Laudo.txLogradouro,
-                        txTelefone = (string)Laudo.txTelefone,
-                        txCelular = (string)Laudo.txCelular,
-                        txVulva = (string)Laudo.txVulva,
-                        txColo = (string)Laudo.txColo,
-                        txEndocervice = (string)Laudo.txEndocervice,
-                        txEctocervice = (string)Laudo.txEctocervice,
-                        txSchiller = (string)Laudo.txSchiller,
-                        txConduta = (string)Laudo.txConduta,
-                        txObs = (string)Laudo.txObs,
-                        txLivre = (string)Laudo.txLivre,
-                        txCRM = (string)Laudo.txCRM,
-                        txVagina = (string)Laudo.txVagina,
-                        txMedicoSolicitante = (string)Laudo.txMedicoSolicitante,
-                        txMenstruacao = (string)Laudo.txMenstruacao,
-                        txUretraDistal = (string)Laudo.txUretraDistal,
-                        txGlande = (string)Laudo.txGlande,
-                        txSulcoBalanoPrepucial = (string)Laudo.txSulcoBalanoPrepucial,
-                        txPrepucioDistal = (string)Laudo.txPrepucioDistal,
-                        txCorpoPenis = (string)Laudo.txCorpoPenis,
-                        txBolsaTesticular = (string)Laudo.txBolsaTesticular,
-                        txTesteAzulToluidina = (string)Laudo.txTesteAzulToluidina,
-                        txTesteCollins = (string)Laudo.txTesteCollins,
-                        txIndicacoes = (string)Laudo.txIndicacoes,
-                        txMargemAnal = (string)Laudo.txMargemAnal,
-                        txCanalAnal = (string)Laudo.txCanalAnal,
-                        txConclusao = (string)Laudo.txConclusao,
-                        txSexo = (string)Laudo.txSexo,
-                        cdExame = (int)Laudo.cdExame
+                        txTitulo = Laudo.txTitulo,
+                        txSubtitulo = Laudo.txSubtitulo,
+                        txPaciente = Laudo.txPaciente,
+                        txNascimento = Laudo.txNascimento,
+                        txLogradouro = Laudo.txLogradouro,
+                        txTelefone = Laudo.txTelefone,
+                        txCelular = Laudo.txCelular,
+                        txVulva = Laudo.txVulva,
+                        txColo = Laudo.txColo,
+                        txEndocervice = Laudo.txEndocervice,
+                        txEctocervice = Laudo.txEctocervice,
+                        txSchiller = Laudo.txSchiller,
+                        txConduta = Laudo.txConduta,
+                        txObs = Laudo.txObs,
+                        txLivre = Laudo.txLivre,
+                        txCRM = Laudo.txCRM,
+                        txVagina = Laudo.txVagina,
+                        txMedicoSolicitante = Laudo.txMedicoSolicitante,
+                        txMenstruacao = Laudo.txMenstruacao,
+                        txUretraDistal = Laudo.txUretraDistal,
+                        txGlande = Laudo.txGlande,
+                        txSulcoBalanoPrepucial = Laudo.txSulcoBalanoPrepucial,
+                        txPrepucioDistal = Laudo.txPrepucioDistal,
+                        txCorpoPenis = Laudo.txCorpoPenis,
+                        txBolsaTesticular = Laudo.txBolsaTesticular,
+                        txTesteAzulToluidina = Laudo.txTesteAzulToluidina,
+                        txTesteCollins = Laudo.txTesteCollins,
+                        txIndicacoes = Laudo.txIndicacoes,
+                        txMargemAnal = Laudo.txMargemAnal,
+                        txCanalAnal = Laudo.txCanalAnal,
+                        txConclusao = Laudo.txConclusao,
+                        txSexo = Laudo.txSexo,
+                        cdExame = Laudo.cdExame
                     });
 
                     // False both when no report exists for the exam and when more than one row
