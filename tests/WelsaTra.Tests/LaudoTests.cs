@@ -25,7 +25,7 @@ namespace WelsaTra.Tests
             "SulcoBalanoPrepucial", "PrepucioDistal", "CorpoPenis", "BolsaTesticular", "TesteAzulToluidina", "TesteCollins", "Conduta",
             "Indicacoes", "MargemAnal", "CanalAnal", "Conclusao", "Obs" };
 
-        // The findings of each exam type (PLAN.md: the predefinition groups of each type).
+        // The findings of each exam type, as its predefinition groups have them.
         static readonly Dictionary<string, string[]> PorTipo = new Dictionary<string, string[]>
         {
             ["C"] = new[] { "Vulva", "Colo", "Vagina", "Endocervice", "Ectocervice", "Schiller", "Conduta", "Obs" },
